@@ -217,6 +217,10 @@ namespace PunjabiGrammarChecker.FontConverter
 		public void LoadData() 
 		{
 			string directory="../../FontConverter/data/";
+			dsGurmukhiShapes = new DataSet();
+			dsGurmukhiShapes.ReadXml(directory + "GurmukhiShapes.xml");
+			dsFontData = new DataSet();
+			dsFontData.ReadXml(directory + "FontData.xml");
 		}
 
 		/// <summary>
@@ -671,7 +675,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			// Unicode by way of akhar. Paths are relative to the working directory.
 			for(int i=0;i<7;++i)
 			{
-				dataSet.ReadXml("../../MorphAnalyzer/data/Similar/Similar"+i+".xml");
+				dataSet.ReadXml("../../data/Similar/Similar"+i+".xml");
 				DataView viewTable=dataSet.Tables[0].DefaultView;
 				MessageBox.Show("Started with "+i+" having words "+ viewTable.Count);
 				foreach(DataRowView row in viewTable)
@@ -681,7 +685,7 @@ namespace PunjabiGrammarChecker.FontConverter
 							row[j]= AkharTOUnicode(IsciiTOAkhar(row[j].ToString()));
 				}
 				dataSet.AcceptChanges();
-				dataSet.WriteXml("../../MorphAnalyzer/data/Similar/Similar"+i+".xml");
+				dataSet.WriteXml("../../data/Similar/Similar"+i+".xml");
 				// Clear empties the tables so the next file's rows are not added to this one's.
 				dataSet.Clear();
 				MessageBox.Show("Finished with "+i);

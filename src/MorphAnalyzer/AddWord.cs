@@ -367,7 +367,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							drv["gender"]=dv[0]["gender"].ToString();
 							drv.EndEdit();
 							dsTemp.AcceptChanges();
-							dsTemp.WriteXml("../../MorphAnalyzer/data/TempRoot.xml");
+							dsTemp.WriteXml("../../data/TempRoot.xml");
 							morph.DeleteInfo(dvTemp,0);
 							dv.Delete(0);
 						}
@@ -419,9 +419,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					dsRoots.Tables[0].Rows.Add(dr);
 					dsRoots.AcceptChanges();
 					if(wcID=="WC10")
-						dsRoots.WriteXml("../../MorphAnalyzer/data/WC10/"+wcID+"Roots"+dataID+".xml");
+						dsRoots.WriteXml("../../data/WC10/"+wcID+"Roots"+dataID+".xml");
 					else
-						dsRoots.WriteXml("../../MorphAnalyzer/data/"+wcID+"Roots.xml");
+						dsRoots.WriteXml("../../data/"+wcID+"Roots.xml");
 					dv.Dispose();
 
 					for(int i=0; i<dt.Rows.Count;i++)
@@ -599,7 +599,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					dr[3]=c;
 					dsRoots.Tables[0].Rows.Add(dr);
 					dsRoots.AcceptChanges();
-					dsRoots.WriteXml("../../data/WC40/"+wcID+"Roots.xml");
+					dsRoots.WriteXml("../../data/WC41/"+wcID+"Roots.xml");
 					dv.Dispose();
 					for(int i=0; i<dt.Rows.Count;i++)
 					{
@@ -639,7 +639,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						dsData.Tables[0].Rows.Add(dr);
 					}
 					dsData.AcceptChanges();
-					dsData.WriteXml("../../data/WC40/"+wcID+"Data"+dataID+".xml");
+					dsData.WriteXml("../../data/WC41/"+wcID+"Data"+dataID+".xml");
 					dataSaved = true;
 					break;
 				case "WC70":

@@ -20,7 +20,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		private System.Windows.Forms.Label lblWord;
 
 		private Morph morph;
-		private FontConverter.Conversion conversion ;
+		private Conversion conversion ;
 		private System.Threading.Thread LoadWordsThread;
 		private Keyboard keyboard;
 		public System.Windows.Forms.Form MainScreen ;
@@ -62,7 +62,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			//
 			InitializeComponent();
 			morph = new Morph();
-			conversion= new FontConverter.Conversion() ;
+			conversion= new Conversion() ;
 			keyboard = new Keyboard();
 			about =new About(); 
 			// The window is shown and painted before the word classes load, so it appears while
@@ -97,9 +97,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				{
 					components.Dispose();
 				}
-				Application.Exit () ;
 			}
 			base.Dispose( disposing );
+			if( disposing )
+				Application.Exit () ;
 		}
 
 		private void comboBoxWordClass_SelectedIndexChanged(object sender, System.EventArgs e)
@@ -327,6 +328,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		{
 			// Dispose(false) skips the branch that disposes components and calls Application.Exit,
 			// so the application keeps running while the next screen opens.
+			// Dispose(false) leaves the window on screen, so it is hidden first.
+			Hide();
 			Dispose(false);
 			WordForms wf = new WordForms();
 			wf.Show();
@@ -336,6 +339,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		{
 			// Same as above: Dispose(false) leaves the application running so the Generate screen
 			// can open.
+			Hide();
 			Dispose(false);
 			GenerateWord gw = new GenerateWord();
 			gw.Show();

@@ -126,11 +126,12 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				{
 					components.Dispose();
 				}
-				// Disposing this form ends the whole application. The view menu handlers call
-				// Dispose(false) to avoid this.
-				Application.Exit();
 			}
 			base.Dispose( disposing );
+			// Disposing this form ends the whole application. The view menu handlers call
+			// Dispose(false) to avoid this.
+			if( disposing )
+				Application.Exit();
 		}
 		#endregion
 
@@ -539,6 +540,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		{
 			// Dispose(false) skips the disposing branch, so Application.Exit is not called and the
 			// application stays alive while the WordForms screen opens.
+			// Dispose(false) leaves the window on screen, so it is hidden first.
+			Hide();
 			Dispose(false);
 			WordForms _wordForms = new WordForms();
 			_wordForms.Show();
@@ -546,6 +549,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 
 		private void menuItemViewFind_Click(object sender, System.EventArgs e)
 		{
+			Hide();
 			Dispose(false);
 			FindWord findWord = new FindWord();
 			findWord.Show();

@@ -1847,6 +1847,15 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					break;
 			}
 
+			// Nouns and main verbs are kept in their own folders, in files numbered by DataID.
+			string path = "../../data/";
+			string fileId = "";
+			if (WCodePunjabi == "WC10" || WCodePunjabi == "WC41")
+			{
+				path += WCodePunjabi + "/";
+				fileId = dataId.ToString();
+			}
+
 			// Only classes with a root table delete from it first. Word-only classes go straight
 			// to the data table.
 			if (col == "root")
@@ -1864,7 +1873,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				// table without them.
 				dsW.AcceptChanges();
 				MessageBox.Show("writing roots file");
-				dsW.WriteXml("../../MorphAnalyzer/data/" + WCodePunjabi + "Roots" + ".xml");
+				dsW.WriteXml(path + WCodePunjabi + "Roots" + (WCodePunjabi == "WC10" ? fileId : "") + ".xml");
 				MessageBox.Show("written roots file");
 			}
 
@@ -1879,7 +1888,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			dsR.AcceptChanges();
 
 			MessageBox.Show("writing data file");
-			dsR.WriteXml("../../MorphAnalyzer/data/" + WCodePunjabi + "Data" + ".xml");
+			dsR.WriteXml(path + WCodePunjabi + "Data" + fileId + ".xml");
 			MessageBox.Show("written data file");
 		}
 

@@ -28,6 +28,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
         private System.Windows.Forms.LinkLabel llblAboutUs;
         private System.Windows.Forms.LinkLabel llblFindWord;
         private System.Windows.Forms.LinkLabel llblGenerateWord;
+        private System.Windows.Forms.LinkLabel llblAddWord;
+        private System.Windows.Forms.LinkLabel llblUpdateDelete;
+        private System.Windows.Forms.LinkLabel llblFontConverter;
 
         public MorphAnalyzer()
         {
@@ -72,6 +75,31 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
             this.Dispose();
             GenerateWord gw = new GenerateWord();
             gw.MainScreen = this;
+        }
+
+        private void llblAddWord_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            // AddWord shows its MainScreen again when it closes, so this screen is hidden, not
+            // disposed.
+            this.Hide();
+            AddWord aw = new AddWord();
+            aw.MainScreen = this;
+            aw.Show();
+        }
+
+        private void llblUpdateDelete_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            // UpdateDelete calls Show from its own constructor.
+            this.Hide();
+            UpdateDelete ud = new UpdateDelete();
+            ud.MainScreen = this;
+        }
+
+        private void llblFontConverter_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
+        {
+            // The converter works on the font tables that the splash screen loaded.
+            FontConverter.FontConverter fc = new FontConverter.FontConverter();
+            fc.ShowDialog(this);
         }
 
         private void llblAboutUs_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
@@ -260,6 +288,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
                 if(!addWord.Visible)
                 {
                     addWord = new AddWord();
+                    addWord.MainScreen = this;
                     addWord.Show();
                 }
                 else
@@ -493,10 +522,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			{
                 if(components != null)
 					components.Dispose();
-                
-                Application.Exit();
 			}
 			base.Dispose(disposing);
+            if(disposing)
+                Application.Exit();
         }
 
         private void WordForms_Resize(object sender, System.EventArgs e)
@@ -687,6 +716,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
         {
             // Passing false skips the Application.Exit branch in Dispose, so the application stays
             // alive for the FindWord form.
+            // Dispose(false) leaves the window on screen, so it is hidden first.
+            this.Hide();
             this.Dispose(false);
             PunjabiGrammarChecker.MorphAnalyzer.FindWord fw = new PunjabiGrammarChecker.MorphAnalyzer.FindWord();
             fw.Show();
@@ -696,6 +727,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
         {
             // Passing false skips the Application.Exit branch in Dispose, so the application stays
             // alive for the GenerateWord form.
+            this.Hide();
             this.Dispose(false);
             GenerateWord gw = new GenerateWord();
             gw.Show();

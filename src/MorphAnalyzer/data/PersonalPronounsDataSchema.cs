@@ -283,7 +283,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
             /// Synchronized accessors lock this table instance while a handler is added or removed;
             /// the other three events work the same way.
             /// </summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event WCIDDataRowChangeEventHandler WCIDDataRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
@@ -295,7 +294,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event WCIDDataRowChangeEventHandler WCIDDataRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
@@ -307,7 +305,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event WCIDDataRowChangeEventHandler WCIDDataRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
@@ -319,7 +316,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event WCIDDataRowChangeEventHandler WCIDDataRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {

@@ -241,7 +241,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
             /// The synchronized add and remove lock this table instance; the other three events
             /// work the same way.
             /// </summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event PhrasesRowChangeEventHandler PhrasesRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
@@ -253,7 +252,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event PhrasesRowChangeEventHandler PhrasesRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
@@ -265,7 +263,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event PhrasesRowChangeEventHandler PhrasesRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
@@ -277,7 +274,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event PhrasesRowChangeEventHandler PhrasesRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {

@@ -1,0 +1,199 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using PunjabiGrammarChecker.FontConverter;
+using PunjabiGrammarChecker.MorphAnalyzer;
+using Xunit;
+
+// The tests share Morph's and Conversion's static data sets, Keyboard.ctr and the working directory.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PunjabiGrammarChecker.Tests
+{
+	/// <summary>
+	/// Lays out a temporary folder like src/ with copies of the data, makes a folder two levels below
+	/// it the working directory, so that no test writes into src/, and closes the dialogs a job opens.
+	/// </summary>
+	public static class Sandbox
+	{
+		public static string Root;
+		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+		public static void Start()
+		{
+			string src = AppDomain.CurrentDomain.BaseDirectory;
+			while (!File.Exists(Path.Combine(src, "src", "data", "WordClasses.xml")))
+				src = Path.GetDirectoryName(src.TrimEnd(Path.DirectorySeparatorChar));
+			src = Path.Combine(src, "src");
+			Root = Path.Combine(Path.GetTempPath(), "pgc-" + Guid.NewGuid().ToString("N"));
+			foreach (string dir in new[] { "data", "FontConverter/data", "images/alphabets" })
+				Copy(Path.Combine(src, dir), Path.Combine(Root, dir));
+			File.Copy(Path.Combine(src, "Readme.rtf"), Path.Combine(Root, "Readme.rtf"));
+			Directory.CreateDirectory(Path.Combine(Root, "bin", "Debug"));
+			Environment.CurrentDirectory = Path.Combine(Root, "bin", "Debug");
+			Load();
+		}
+
+		static void Copy(string from, string to)
+		{
+			Directory.CreateDirectory(to);
+			foreach (string f in Directory.GetFiles(from))
+				File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
+			foreach (string d in Directory.GetDirectories(from))
+				Copy(d, Path.Combine(to, Path.GetFileName(d)));
+		}
+
+		/// <summary>
+		/// Loads the data as the splash screen does. Morph.LoadData waits for one of its loader
+		/// threads only, so this waits until every set is there.
+		/// </summary>
+		public static void Load()
+		{
+			new Conversion().LoadData();
+			new Morph().LoadData();
+			WaitLoaded();
+		}
+
+		public static void WaitLoaded()
+		{
+			WaitFor(() => {
+				foreach (FieldInfo f in typeof(Morph).GetFields(BindingFlags.Public | BindingFlags.Static))
+				{
+					object v = f.GetValue(null);
+					if (v == null || (v is DataSet[] && Array.IndexOf((DataSet[])v, null) >= 0))
+						return false;
+				}
+				return true;
+			});
+			Thread.Sleep(300);
+		}
+
+		public static void WaitFor(Func<bool> done)
+		{
+			DateTime end = DateTime.Now.AddSeconds(20);
+			while (!done())
+			{
+				Assert.True(DateTime.Now < end, "timed out");
+				Application.DoEvents();
+				Thread.Sleep(20);
+			}
+		}
+
+		public static T Get<T>(object o, string field)
+		{
+			return (T)o.GetType().GetField(field, Any).GetValue(o);
+		}
+
+		/// <summary>
+		/// Clicks a control or menu item the way a user would, so its wiring is exercised too.
+		/// </summary>
+		public static void Click(object o, string field)
+		{
+			object c = Get<object>(o, field);
+			if (c is Button) ((Button)c).PerformClick();
+			else if (c is MenuItem) ((MenuItem)c).PerformClick();
+			else if (c is LinkLabel)
+				typeof(LinkLabel).GetMethod("OnLinkClicked", Any).Invoke(c, new object[] { new LinkLabelLinkClickedEventArgs(((LinkLabel)c).Links[0]) });
+			else
+				typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
+			Application.DoEvents();
+		}
+
+		public static T Open<T>() where T : Form
+		{
+			foreach (Form f in Application.OpenForms)
+				if (f is T && !f.IsDisposed)
+					return (T)f;
+			return null;
+		}
+
+		/// <summary>
+		/// Closes every form. Application.Exit, here or in a screen's Dispose, leaves a quit message
+		/// that would end the next modal loop at once, so the pending messages are run first.
+		/// </summary>
+		public static void CloseAll()
+		{
+			Application.Exit();
+			for (int i = 0; i < 10; i++)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+
+		/// <summary>
+		/// Runs the action while a WinForms timer answers each message box it opens with the next of
+		/// the answers (a button's text, OK when they run out) and returns the messages shown. A save
+		/// dialog takes the next answer as the file name.
+		/// </summary>
+		public static List<string> Answer(Action action, params string[] answers)
+		{
+			List<string> shown = new List<string>();
+			ArrayList seen = new ArrayList();
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 50;
+			timer.Tick += delegate {
+				foreach (Form f in new ArrayList(Application.OpenForms))
+				{
+					bool file = f.GetType().Name == "DialogForm";
+					if ((!file && f.GetType().Name != "MessageBoxForm") || seen.Contains(f))
+						continue;
+					seen.Add(f);
+					shown.Add(file ? f.Text : Get<string>(f, "msgbox_text"));
+					string answer = shown.Count <= answers.Length ? answers[shown.Count - 1] : "OK";
+					foreach (Control c in f.Controls)
+						if (file && c is ComboBox && c.Text.EndsWith(".txt"))
+							c.Text = answer;
+					foreach (Control c in f.Controls)
+						if (c is Button && c.Text == (file ? "Save" : answer))
+							((Button)c).PerformClick();
+				}
+			};
+			timer.Start();
+			try { action(); }
+			finally { timer.Stop(); timer.Dispose(); }
+			return shown;
+		}
+
+		/// <summary>
+		/// Runs open, which shows a modal T, and uses the dialog once it is on screen, then closes it.
+		/// </summary>
+		public static void WhileOpen<T>(Action open, Action<T> use) where T : Form
+		{
+			Exception failed = null;
+			bool used = false;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate {
+				T f = Open<T>();
+				if (f == null || !f.Visible)
+					return;
+				timer.Stop();
+				used = true;
+				try { use(f); }
+				catch (Exception e) { failed = e; }
+				f.Close();
+			};
+			timer.Start();
+			try { open(); }
+			finally { timer.Stop(); timer.Dispose(); }
+			if (failed != null)
+				throw new Exception("in the dialog", failed);
+			Assert.True(used, typeof(T).Name + " did not open");
+		}
+
+		/// <summary>
+		/// Reads a data file of the sandbox into the given schema.
+		/// </summary>
+		public static DataTable Read(DataSet schema, string file)
+		{
+			schema.ReadXml("../../data/" + file);
+			return schema.Tables[0];
+		}
+	}
+}
