@@ -201,6 +201,14 @@ namespace PunjabiGrammarChecker.Tests
 
 	static class ListItems
 	{
+		public static string[] Texts(this ComboBox.ObjectCollection items)
+		{
+			string[] s = new string[items.Count];
+			for (int i = 0; i < s.Length; i++)
+				s[i] = items[i].ToString();
+			return s;
+		}
+
 		public static string[] Texts(this ListBox.ObjectCollection items)
 		{
 			string[] s = new string[items.Count];

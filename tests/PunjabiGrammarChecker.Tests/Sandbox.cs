@@ -24,8 +24,18 @@ namespace PunjabiGrammarChecker.Tests
 		public static string Root;
 		const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
+		static System.Threading.Timer watchdog;
+
 		public static void Start()
 		{
+			// A test stuck on a dialog it did not expect ends the run instead of blocking it.
+			if (watchdog == null)
+			{
+				// An exception in a handler fails the test instead of opening Mono's error dialog.
+				Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+				watchdog = new System.Threading.Timer(delegate { Console.Error.WriteLine("A test hung."); System.Diagnostics.Process.GetCurrentProcess().Kill(); });
+			}
+			watchdog.Change(60000, Timeout.Infinite);
 			string src = AppDomain.CurrentDomain.BaseDirectory;
 			while (!File.Exists(Path.Combine(src, "src", "data", "WordClasses.xml")))
 				src = Path.GetDirectoryName(src.TrimEnd(Path.DirectorySeparatorChar));
@@ -113,12 +123,16 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
-		/// Closes every form. Application.Exit, here or in a screen's Dispose, leaves a quit message
-		/// that would end the next modal loop at once, so the pending messages are run first.
+		/// Disposes the open forms, the newest first, so that a screen that shows its MainScreen again
+		/// finds it. Application.Exit, in a screen's Dispose, leaves a quit message that would end the
+		/// next modal loop at once, so the pending messages are run after.
 		/// </summary>
 		public static void CloseAll()
 		{
-			Application.Exit();
+			ArrayList open = new ArrayList(Application.OpenForms);
+			for (int i = open.Count - 1; i >= 0; i--)
+				if (!((Form)open[i]).IsDisposed)
+					((Form)open[i]).Dispose();
 			for (int i = 0; i < 10; i++)
 			{
 				Application.DoEvents();

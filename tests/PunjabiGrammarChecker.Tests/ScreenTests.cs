@@ -130,10 +130,12 @@ namespace PunjabiGrammarChecker.Tests
 		public void ClosingAScreenEndsTheProgram()
 		{
 			FindWord fw = FromMain<FindWord>("llblFindWord", "lblWordCount");
+			Form other = new Form();
+			other.Show();
 			fw.Close();
 			Application.DoEvents();
 			Assert.True(fw.IsDisposed);
-			Assert.Empty(Application.OpenForms);
+			Assert.True(other.IsDisposed);
 		}
 
 		[Fact]
