@@ -198,23 +198,4 @@ namespace PunjabiGrammarChecker.Tests
 			Assert.Equal("u", morph.AutoCorrect("u"));
 		}
 	}
-
-	static class ListItems
-	{
-		public static string[] Texts(this ComboBox.ObjectCollection items)
-		{
-			string[] s = new string[items.Count];
-			for (int i = 0; i < s.Length; i++)
-				s[i] = items[i].ToString();
-			return s;
-		}
-
-		public static string[] Texts(this ListBox.ObjectCollection items)
-		{
-			string[] s = new string[items.Count];
-			for (int i = 0; i < s.Length; i++)
-				s[i] = items[i].ToString();
-			return s;
-		}
-	}
 }

@@ -202,6 +202,17 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
+		/// The items of a list or combo box as text.
+		/// </summary>
+		public static string[] Texts(this IList items)
+		{
+			string[] s = new string[items.Count];
+			for (int i = 0; i < s.Length; i++)
+				s[i] = items[i].ToString();
+			return s;
+		}
+
+		/// <summary>
 		/// Reads a data file of the sandbox into the given schema.
 		/// </summary>
 		public static DataTable Read(DataSet schema, string file)
