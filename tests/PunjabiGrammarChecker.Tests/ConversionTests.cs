@@ -1,6 +1,4 @@
-using System.Windows.Forms;
 using PunjabiGrammarChecker.FontConverter;
-using PunjabiGrammarChecker.MorphAnalyzer;
 using PunjabiGrammarChecker.MorphAnalyzer.data.Similar;
 using Xunit;
 
@@ -46,15 +44,7 @@ namespace PunjabiGrammarChecker.Tests
 			Assert.Equal(14, shown.Count);
 			Assert.Equal("Started with 5 having words 1", shown[10]);
 
-			Morph morph = new Morph();
-			ListBox list = new ListBox(), unicode = new ListBox();
-			morph.LoadWords(unicode, list, true, "WC10");
-			TextBox text = new TextBox();
-			Label label = new Label();
-			text.Text = "muMf";
-			morph.LookForSimilar(text, list, unicode, label);
-			Assert.Equal("One similar word found", label.Text);
-			Assert.Equal("muMfw", list.SelectedItem);
+			Assert.Equal(new[] { "One similar word found", "muMfw" }, Sandbox.LookForSimilar("muMf"));
 		}
 	}
 }

@@ -173,18 +173,8 @@ namespace PunjabiGrammarChecker.Tests
 		[Fact]
 		public void SimilarSelectsTheSimilarRoot()
 		{
-			ListBox list = new ListBox(), unicode = new ListBox();
-			morph.LoadWords(unicode, list, true, "WC10");
-			TextBox text = new TextBox();
-			Label label = new Label();
-			text.Text = "munfw";
-			morph.LookForSimilar(text, list, unicode, label);
-			Assert.Equal("One similar word found", label.Text);
-			Assert.Equal("muMfw", list.SelectedItem);
-
-			text.Text = "kurx";
-			morph.LookForSimilar(text, list, unicode, label);
-			Assert.Equal("No similar word found", label.Text);
+			Assert.Equal(new[] { "One similar word found", "muMfw" }, Sandbox.LookForSimilar("munfw"));
+			Assert.Equal(new[] { "No similar word found", null }, Sandbox.LookForSimilar("kurx"));
 		}
 
 		[Fact]

@@ -202,6 +202,22 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
+		/// Looks the typed Akhar text up among the noun roots as the Similar button does; gives the
+		/// message and the root selected in the list.
+		/// </summary>
+		public static string[] LookForSimilar(string typed)
+		{
+			ListBox list = new ListBox(), unicode = new ListBox();
+			Morph morph = new Morph();
+			morph.LoadWords(unicode, list, true, "WC10");
+			TextBox text = new TextBox();
+			Label label = new Label();
+			text.Text = typed;
+			morph.LookForSimilar(text, list, unicode, label);
+			return new[] { label.Text, (string)list.SelectedItem };
+		}
+
+		/// <summary>
 		/// The items of a list or combo box as text.
 		/// </summary>
 		public static string[] Texts(this IList items)
