@@ -26,8 +26,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 
 		private void btnOK_Click(object sender, System.EventArgs e)
 		{
-			// Hiding, not closing, keeps this instance alive to be shown again.
-			this.Hide();
+			// Closing a form shown with ShowDialog hides it without disposing it, so this instance
+			// can be shown again; hiding it would leave the screen that opened it disabled under Mono.
+			this.Close();
 		}
 		private void llblMain_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{

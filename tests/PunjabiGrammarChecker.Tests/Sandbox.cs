@@ -175,7 +175,8 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
-		/// Runs open, which shows a modal T, and uses the dialog once it is on screen, then closes it.
+		/// Runs open, which shows a modal T, and uses the dialog once it is on screen, then closes it
+		/// unless the use did.
 		/// </summary>
 		public static void WhileOpen<T>(Action open, Action<T> use) where T : Form
 		{
@@ -191,7 +192,8 @@ namespace PunjabiGrammarChecker.Tests
 				used = true;
 				try { use(f); }
 				catch (Exception e) { failed = e; }
-				f.Close();
+				if (f.Visible)
+					f.Close();
 			};
 			timer.Start();
 			try { open(); }

@@ -168,5 +168,17 @@ namespace PunjabiGrammarChecker.Tests
 			Sandbox.WhileOpen<About>(() => Sandbox.Click(fw, "menuItemHelpAboutUs"),
 				about => Assert.Equal("author.one@mail.example", Sandbox.Get<LinkLabel>(about, "linkLabelFirst").Text));
 		}
+
+		[Fact]
+		public void AboutUsOkReturnsToTheMainScreenAndAboutUsOpensAgain()
+		{
+			Main main = new Main();
+			main.Show();
+			for (int i = 0; i < 2; i++)
+			{
+				Sandbox.WhileOpen<About>(() => Sandbox.Click(main, "llblAboutUs"), about => Sandbox.Click(about, "btnOK"));
+				Assert.True(main.Enabled);
+			}
+		}
 	}
 }
