@@ -74,9 +74,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			MainScreen.Show();
 			if( disposing )
 			{
+				MainScreen.Show();
 				if(components != null)
 				{
 					components.Dispose();

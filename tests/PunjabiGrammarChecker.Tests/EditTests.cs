@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using PunjabiGrammarChecker.FontConverter;
 using PunjabiGrammarChecker.MorphAnalyzer;
@@ -157,6 +158,15 @@ namespace PunjabiGrammarChecker.Tests
 
 			aw.Close();
 			Assert.True(ud.Visible);
+		}
+
+		[Fact]
+		public void TheUnshownAddWordOfUpdateDeleteIsFinalizedWithoutError()
+		{
+			Sandbox.Click(main, "llblUpdateDelete");
+			AddWord aw = Sandbox.Get<AddWord>(Sandbox.Open<UpdateDelete>(), "addWord");
+			// As its finalizer does; this AddWord has no MainScreen.
+			typeof(Form).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null).Invoke(aw, new object[] { false });
 		}
 
 		[Fact]
