@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -59,28 +60,58 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
-		/// Loads the data as the splash screen does. Morph.LoadData waits for one of its loader
-		/// threads only, so this waits until every set is there.
+		/// Loads the data as Morph.LoadData does, but calls its loaders in turn on this thread, so that
+		/// every set has read its whole file; keeps the sets and their row counts for WaitLoaded.
 		/// </summary>
 		public static void Load()
 		{
 			new Conversion().LoadData();
-			new Morph().LoadData();
-			WaitLoaded();
+			Morph.dsWC10Roots = new DataSet[7];
+			Morph.dsWC10Data = new DataSet[7];
+			Morph.dsWC41Data = new DataSet[7];
+			Morph.dsWCID = new MorphAnalyzer.data.WordClassesSchema();
+			Morph.dsWCID.ReadXml("../../data/WordClasses.xml");
+			Morph morph = new Morph();
+			foreach (MethodInfo m in typeof(Morph).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance))
+				if (m.Name.StartsWith("Load") && m.GetParameters().Length == 0)
+					m.Invoke(morph, null);
+			loaded = Sets();
+			rows = Rows(loaded);
 		}
 
+		static List<DataSet> loaded;
+		static string rows;
+
+		/// <summary>
+		/// Morph's and Conversion's data sets, with null for any that is missing.
+		/// </summary>
+		static List<DataSet> Sets()
+		{
+			List<DataSet> sets = new List<DataSet>();
+			foreach (FieldInfo f in typeof(Morph).GetFields(BindingFlags.Public | BindingFlags.Static).Concat(typeof(Conversion).GetFields(BindingFlags.Public | BindingFlags.Static)))
+				sets.AddRange(f.GetValue(null) as DataSet[] ?? new[] { (DataSet)f.GetValue(null) });
+			return sets;
+		}
+
+		static string Rows(List<DataSet> sets)
+		{
+			string counts = "";
+			foreach (DataSet ds in sets)
+				for (int i = 0; i < ds.Tables.Count; i++)
+					counts += ds.Tables[i].Rows.Count + " ";
+			return counts;
+		}
+
+		/// <summary>
+		/// Waits until the loader threads of the splash screen have made every set anew and read as
+		/// many rows into it as Load did.
+		/// </summary>
 		public static void WaitLoaded()
 		{
 			WaitFor(() => {
-				foreach (FieldInfo f in typeof(Morph).GetFields(BindingFlags.Public | BindingFlags.Static))
-				{
-					object v = f.GetValue(null);
-					if (v == null || (v is DataSet[] && Array.IndexOf((DataSet[])v, null) >= 0))
-						return false;
-				}
-				return true;
+				List<DataSet> sets = Sets();
+				return !sets.Contains(null) && !sets.Intersect(loaded).Any() && Rows(sets) == rows;
 			});
-			Thread.Sleep(300);
 		}
 
 		public static void WaitFor(Func<bool> done)
