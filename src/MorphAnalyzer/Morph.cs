@@ -566,8 +566,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		{
 			combo.Items.Clear();
 
-			// DefaultView.Table is the underlying table, so every row is listed even though
-			// GetWordClassID leaves a sort and row filter on the default view.
+			// DefaultView.Table is the underlying table, so every row is listed.
 			DataTable dt = dsWCID.Tables[0].DefaultView.Table;
 			foreach (DataRow dr in dt.Rows)
 				combo.Items.Add(dr[1]);
@@ -581,9 +580,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		/// <returns>returns the wordclass code</returns>
 		public string GetWordClassID(string wordClass)
 		{
-			// Sort and RowFilter are set on the shared default view and remain after return. An
+			// A view of its own: the screens' loader threads call this while the UI thread does. An
 			// unknown name gives "WC", which matches no case label in the callers' switches.
-			DataView dv = dsWCID.Tables[0].DefaultView;
+			DataView dv = new DataView(dsWCID.Tables[0]);
 			dv.Sort = "WordClass";
 			dv.RowFilter = "WordClass = '" + wordClass.Trim() + "'";
 			if (dv.Count > 0)
