@@ -113,7 +113,7 @@ namespace PunjabiGrammarChecker.Tests
 			Sandbox.Click(main, "llblUpdateDelete");
 			UpdateDelete ud = Sandbox.Open<UpdateDelete>();
 			Sandbox.Get<ComboBox>(ud, "comboBoxWordClass").SelectedItem = wordClass;
-			Sandbox.WaitFor(() => Sandbox.Get<Label>(ud, "lblRootCount").Text.EndsWith("in the selected word class"));
+			Sandbox.Settle();
 			Sandbox.Get<TextBox>(ud, "txtRoot").Text = root;
 			Sandbox.Click(ud, "btnSearch");
 			Sandbox.Get<ListBox>(ud, "listBoxResults").SelectedIndex = 0;

@@ -37,7 +37,7 @@ namespace PunjabiGrammarChecker.Tests
 				watchdog = new System.Threading.Timer(delegate { Console.Error.WriteLine("A test hung."); System.Diagnostics.Process.GetCurrentProcess().Kill(); });
 			}
 			watchdog.Change(60000, Timeout.Infinite);
-			string src = AppDomain.CurrentDomain.BaseDirectory;
+			string src = Path.GetDirectoryName(typeof(Sandbox).Assembly.Location);
 			while (!File.Exists(Path.Combine(src, "src", "data", "WordClasses.xml")))
 				src = Path.GetDirectoryName(src.TrimEnd(Path.DirectorySeparatorChar));
 			src = Path.Combine(src, "src");
@@ -114,6 +114,22 @@ namespace PunjabiGrammarChecker.Tests
 			});
 		}
 
+		/// <summary>
+		/// Waits until the loader threads of the open screens have filled their lists, then runs the
+		/// pending messages. The threads fill the list boxes that painting reads, so no messages are
+		/// run while they work.
+		/// </summary>
+		public static void Settle()
+		{
+			foreach (Form f in new ArrayList(Application.OpenForms))
+			{
+				FieldInfo loader = f.GetType().GetField("LoadWordsThread", Any);
+				if (loader != null && loader.GetValue(f) != null)
+					Assert.True(((Thread)loader.GetValue(f)).Join(20000), "timed out");
+			}
+			Application.DoEvents();
+		}
+
 		public static void WaitFor(Func<bool> done)
 		{
 			DateTime end = DateTime.Now.AddSeconds(20);
@@ -131,7 +147,8 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
-		/// Clicks a control or menu item the way a user would, so its wiring is exercised too.
+		/// Clicks a control or menu item the way a user would, so its wiring is exercised too, and lets
+		/// a screen that it opens load its lists.
 		/// </summary>
 		public static void Click(object o, string field)
 		{
@@ -142,7 +159,7 @@ namespace PunjabiGrammarChecker.Tests
 				typeof(LinkLabel).GetMethod("OnLinkClicked", Any).Invoke(c, new object[] { new LinkLabelLinkClickedEventArgs(((LinkLabel)c).Links[0]) });
 			else
 				typeof(Control).GetMethod("OnClick", Any).Invoke(c, new object[] { EventArgs.Empty });
-			Application.DoEvents();
+			Settle();
 		}
 
 		public static T Open<T>() where T : Form
@@ -155,12 +172,13 @@ namespace PunjabiGrammarChecker.Tests
 
 		/// <summary>
 		/// Disposes the open forms, the newest first, so that a screen that shows its MainScreen again
-		/// finds it. Application.Exit, in a screen's Dispose, leaves a quit message that would end the
-		/// next modal loop at once, so the pending messages are run after.
+		/// finds it, once their loader threads are done. Application.Exit, in a screen's Dispose, leaves
+		/// a quit message that would end the next modal loop at once, so the pending messages are run after.
 		/// </summary>
 		public static void CloseAll()
 		{
 			ArrayList open = new ArrayList(Application.OpenForms);
+			Settle();
 			for (int i = open.Count - 1; i >= 0; i--)
 				if (!((Form)open[i]).IsDisposed)
 					((Form)open[i]).Dispose();

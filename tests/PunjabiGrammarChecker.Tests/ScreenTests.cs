@@ -23,7 +23,7 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
-		/// Opens a screen from the main screen's link and waits for its list to load.
+		/// Opens a screen from the main screen's link; its list has loaded once the click returns.
 		/// </summary>
 		static T FromMain<T>(string link, string count) where T : Form
 		{
@@ -31,7 +31,7 @@ namespace PunjabiGrammarChecker.Tests
 			main.Show();
 			Sandbox.Click(main, link);
 			T screen = Sandbox.Open<T>();
-			Sandbox.WaitFor(() => Sandbox.Get<Label>(screen, count).Text.Contains("in the selected word class"));
+			Assert.Contains("in the selected word class", Sandbox.Get<Label>(screen, count).Text);
 			return screen;
 		}
 
@@ -58,7 +58,8 @@ namespace PunjabiGrammarChecker.Tests
 			Assert.Equal(new[] { "You need to specify a word to search for!" }, shown);
 
 			Sandbox.Get<ComboBox>(wf, "comboBoxWordClass").SelectedItem = "Noun";
-			Sandbox.WaitFor(() => Sandbox.Get<Label>(wf, "lblRootCount").Text.StartsWith("6 root"));
+			Sandbox.Settle();
+			Assert.StartsWith("6 root", Sandbox.Get<Label>(wf, "lblRootCount").Text);
 			Sandbox.Get<TextBox>(wf, "txtRoot").Text = "kuVI";
 			Sandbox.Click(wf, "btnDisplay");
 			Assert.True(Sandbox.Get<Panel>(wf, "panelResults").Visible);
@@ -85,7 +86,8 @@ namespace PunjabiGrammarChecker.Tests
 			GenerateWord gw = FromMain<GenerateWord>("llblGenerateWord", "lblRootCount");
 			Sandbox.Get<ComboBox>(gw, "comboBoxWordClass").SelectedItem = "Ordinal";
 			Assert.False(Sandbox.Get<ComboBox>(gw, "comboBoxPerson").Visible);
-			Sandbox.WaitFor(() => Sandbox.Get<Label>(gw, "lblRootCount").Text.StartsWith("2 root"));
+			Sandbox.Settle();
+			Assert.StartsWith("2 root", Sandbox.Get<Label>(gw, "lblRootCount").Text);
 			Sandbox.Get<TextBox>(gw, "txtRoot").Text = "dUjw";
 			Sandbox.Get<ComboBox>(gw, "comboBoxNumber").SelectedItem = "Plural";
 			Sandbox.Click(gw, "btnGenerate");
