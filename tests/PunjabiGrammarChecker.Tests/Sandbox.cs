@@ -123,9 +123,10 @@ namespace PunjabiGrammarChecker.Tests
 		{
 			foreach (Form f in new ArrayList(Application.OpenForms))
 			{
-				FieldInfo loader = f.GetType().GetField("LoadWordsThread", Any);
-				if (loader != null && loader.GetValue(f) != null)
-					Assert.True(((Thread)loader.GetValue(f)).Join(20000), "timed out");
+				FieldInfo field = f.GetType().GetField("LoadWordsThread", Any);
+				Thread loader = field == null ? null : (Thread)field.GetValue(f);
+				if (loader != null)
+					Assert.True(loader.Join(20000), "timed out");
 			}
 			Application.DoEvents();
 		}
