@@ -83,7 +83,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				}
 			}
 			base.Dispose( disposing );
-			keyboard.Unload();
+			if( disposing )
+				keyboard.Unload();
 		}
 
 		/// <summary>

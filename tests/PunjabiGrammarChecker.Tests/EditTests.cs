@@ -165,8 +165,9 @@ namespace PunjabiGrammarChecker.Tests
 		{
 			Sandbox.Click(main, "llblUpdateDelete");
 			AddWord aw = Sandbox.Get<AddWord>(Sandbox.Open<UpdateDelete>(), "addWord");
-			// As its finalizer does; this AddWord has no MainScreen.
+			// As its finalizer does; this AddWord has no MainScreen, and its keyboard is left alone.
 			typeof(Form).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null).Invoke(aw, new object[] { false });
+			Assert.False(Sandbox.Get<Keyboard>(aw, "keyboard").IsDisposed);
 		}
 
 		[Fact]
