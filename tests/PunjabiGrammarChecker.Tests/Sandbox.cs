@@ -89,7 +89,10 @@ namespace PunjabiGrammarChecker.Tests
 		{
 			List<DataSet> sets = new List<DataSet>();
 			foreach (FieldInfo f in typeof(Morph).GetFields(BindingFlags.Public | BindingFlags.Static).Concat(typeof(Conversion).GetFields(BindingFlags.Public | BindingFlags.Static)))
-				sets.AddRange(f.GetValue(null) as DataSet[] ?? new[] { (DataSet)f.GetValue(null) });
+			{
+				object v = f.GetValue(null);
+				sets.AddRange(v as DataSet[] ?? new[] { (DataSet)v });
+			}
 			return sets;
 		}
 
