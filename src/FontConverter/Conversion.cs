@@ -382,7 +382,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			for(int i = 0; i < result.Length; i++)
 				if(result[i] == 'i' && i != 0)
 				{
-					if(i < result.Length - 2 && result[i + 1] == 'e') // It is ry not i
+					if(i < result.Length - 1 && result[i + 1] == 'e') // It is ry not i
 						continue ;
 					if(i >= 2)
 						if(result[i - 1] == 'R' || result[i - 1] == 'H' || result[i - 1] == 'W' || result[i - 1] == 'L' )
@@ -638,7 +638,8 @@ namespace PunjabiGrammarChecker.FontConverter
 		/// </summary>
 		public string UnicodeTOAkhar(string word)
 		{
-			string res=word.Trim();
+			// The nukta letters are split first, since the table has only their base letters.
+			string res=NormalizeUnicode(word.Trim());
 			// The virama pairs are converted first. Otherwise ਰ, ਹ and ਵ would become plain "r",
 			// "h" and "v" and leave a bare virama, which has no entry.
 			res=res.Replace(akharUnicode[58,1],akharUnicode[58,0]);
@@ -652,7 +653,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			for(int j = 0; j < res.Length; j++)
 				if(res[j] == 'i' && j != 0)
 				{
-					if(j < res.Length - 2 && res[j + 1] == 'e') // It is ry not i
+					if(j < res.Length - 1 && res[j + 1] == 'e') // It is ry not i
 						continue ;
 					if(j >= 2)
 						if(res[j - 1] == 'R' || res[j - 1] == 'H' || res[j - 1] == 'W' || res[j - 1] == 'L' )

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -649,12 +650,43 @@ namespace PunjabiGrammarChecker.FontConverter
 
 		private void btnToISCII_Click(object sender, System.EventArgs e)
 		{
-			txtISCII.Text = conversion.AkharTOIscii(txtFont.Text.Trim());
+			txtISCII.Text = conversion.AkharTOIscii(FontText(txtFont.Text.Trim(), true));
 		}
 
 		private void btnToFont_Click(object sender, System.EventArgs e)
 		{
-			txtFont.Text = conversion.IsciiTOAkhar(txtISCII.Text.Trim());
+			txtFont.Text = FontText(conversion.IsciiTOAkhar(txtISCII.Text.Trim()), false);
+		}
+
+		/// <summary>
+		/// Maps text of the selected font to Akhar, or Akhar to the font, through the font's chart:
+		/// each of its combinations, separated by "/", stands for the Gurmukhi shape with the same ID.
+		/// The longest match is taken first, and Akhar goes back to the first, most used combination.
+		/// Text that the chart does not name stays as it is.
+		/// </summary>
+		private string FontText(string text, bool toAkhar)
+		{
+			string fontFilter = "FontName = '" + comboBoxSelectFont.SelectedItem.ToString().Replace("'", "''") + "'";
+			List<string[]> pairs = new List<string[]>();
+			foreach(DataRow dr in Conversion.dsFontData.Tables[0].Select(fontFilter))
+			{
+				DataRow[] shape = Conversion.dsGurmukhiShapes.Tables[0].Select("ID = '" + dr["ID"] + "'");
+				string[] combinations = dr["InFont"].ToString().Split('/');
+				for(int i = 0; i < combinations.Length && shape.Length > 0 && (toAkhar || i == 0); i++)
+					if(combinations[i].Length > 0)
+						pairs.Add(toAkhar ? new string[] {combinations[i], shape[0]["Shape"].ToString()} : new string[] {shape[0]["Shape"].ToString(), combinations[i]});
+			}
+			string result = "";
+			for(int i = 0; i < text.Length; )
+			{
+				string[] match = null;
+				foreach(string[] pair in pairs)
+					if(string.CompareOrdinal(text, i, pair[0], 0, pair[0].Length) == 0 && (match == null || pair[0].Length > match[0].Length))
+						match = pair;
+				result += match == null ? text[i].ToString() : match[1];
+				i += match == null ? 1 : match[0].Length;
+			}
+			return result;
 		}
 		private void LoadFonts()
 		{
@@ -939,7 +971,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			dv.RowFilter = fontFilter;
 
 			// With existing rows this is an update and the grids show the saved values. Otherwise
-			// the grids keep whatever they held.
+			// the font's grids are emptied, so a new font starts from a blank chart.
 			if(dv.Count > 0)
 			{
 
@@ -952,7 +984,7 @@ namespace PunjabiGrammarChecker.FontConverter
 
 				foreach(DataRowView dr  in dv)
 				{
-					dtSpecial.Rows.Add(new object[] {" " + dr[1]});
+					dtSpecial.Rows.Add(new object[] {dr[1]});
 				}
 				dataGridSpecialFont.DataSource =dtSpecial;
 
@@ -966,7 +998,7 @@ namespace PunjabiGrammarChecker.FontConverter
 
 				foreach(DataRowView dr  in dv)
 				{
-					dtBasic.Rows.Add(new object[] {" " + dr[1]});
+					dtBasic.Rows.Add(new object[] {dr[1]});
 				}
 				dataGridBasicFont.DataSource =dtBasic;
 
@@ -979,7 +1011,7 @@ namespace PunjabiGrammarChecker.FontConverter
 
 				foreach(DataRowView dr  in dv)
 				{
-					dtMatras.Rows.Add(new object[] {" " + dr[1]});
+					dtMatras.Rows.Add(new object[] {dr[1]});
 				}
 				dataGridMatrasFont.DataSource =dtMatras;
 
@@ -989,6 +1021,9 @@ namespace PunjabiGrammarChecker.FontConverter
 			}
 			else
 			{
+				foreach(DataGrid grid in new DataGrid[] {dataGridSpecialFont, dataGridBasicFont, dataGridMatrasFont})
+					foreach(DataRow row in ((DataTable)grid.DataSource).Rows)
+						row[0] = "";
 				btnSave.Text = "Save font data";
 			}		
 		}

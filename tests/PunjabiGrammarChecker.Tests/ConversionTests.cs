@@ -14,6 +14,7 @@ namespace PunjabiGrammarChecker.Tests
 		[InlineData("pVH", "ਪੜ੍ਹ", "ÈÀé")]			// half ha
 		[InlineData("sRI", "ਸ੍ਰੀ", "×èÏÜ")]			// half ra
 		[InlineData("ieh", "ਇਹ", "¦Ø")]				// the vowel letter ie
+		[InlineData("gie", "ਗਇ", "µ¦")]				// ie at the end
 		[InlineData("muMifEwN", "ਮੁੰਡਿਆਂ", "ÌÝ¢¿Û¥¢")]	// tippi, sihari, bindi
 		public void AkharGoesToUnicodeAndIsciiAndBack(string akhar, string unicode, string iscii)
 		{
@@ -30,6 +31,7 @@ namespace PunjabiGrammarChecker.Tests
 			Assert.Equal("wN", conversion.NormalizeAkhar("¢"));
 			Assert.Equal("ਸ਼ਹਰ", conversion.NormalizeUnicode("\u0A36ਹਰ"));
 			Assert.Equal(conversion.AkharTOUnicode("sLhr"), conversion.NormalizeUnicode("\u0A36ਹਰ"));
+			Assert.Equal("isLhr", conversion.UnicodeTOAkhar("\u0A36ਿਹਰ"));
 		}
 
 		[Fact]

@@ -189,6 +189,20 @@ namespace PunjabiGrammarChecker.Tests
 				Assert.Equal(new[] { "Font data updated successfully" }, Sandbox.Answer(() => Sandbox.Click(fc, "btnSave")));
 				Sandbox.Get<TabControl>(fc, "tabControlMain").SelectedIndex = 0;
 				Assert.Equal(new[] { "Akhar", "Other" }, Sandbox.Get<ComboBox>(fc, "comboBoxSelectFont").Items.Texts());
+
+				// The chosen font's chart converts: "xy" is its ਆ, "Ew" in Akhar.
+				Sandbox.Get<ComboBox>(fc, "comboBoxSelectFont").SelectedItem = "Other";
+				Sandbox.Get<TextBox>(fc, "txtFont").Text = "xyk";
+				Sandbox.Click(fc, "btnToISCII");
+				Assert.Equal(conversion.AkharTOIscii("Ewk"), Sandbox.Get<TextBox>(fc, "txtISCII").Text);
+				Sandbox.Click(fc, "btnToFont");
+				Assert.Equal("xyk", Sandbox.Get<TextBox>(fc, "txtFont").Text);
+
+				// Loaded again, the chart shows what was saved.
+				Sandbox.Get<TabControl>(fc, "tabControlMain").SelectedIndex = 1;
+				Sandbox.Get<TextBox>(fc, "txtFontName").Text = "Other";
+				Sandbox.Click(fc, "btnLoad");
+				Assert.Equal("xy", Sandbox.Get<DataGrid>(fc, "dataGridSpecialFont")[0, 0]);
 			});
 			DataSet fonts = new DataSet();
 			fonts.ReadXml("../../FontConverter/data/FontData.xml");
