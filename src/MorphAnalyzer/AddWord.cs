@@ -263,7 +263,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				ds.ReadXml("../../data/" + WCID + "Paradigms.xml");
 			DataView dv=new DataView (ds.Tables[0]);
 			dv.Sort="ParadigmID";
-			foreach(DataRow dr in dv.Table.Rows)
+			foreach(DataRowView dr in dv)
 			{
 				// The paradigm file has one row per form, so each ParadigmID appears once in the
 				// combo however many rows it has.
@@ -275,18 +275,18 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		//add
 		private void btnAdd_Click(object sender, System.EventArgs e)
 		{
-			// In update mode the entry handed to ShowUpdate is removed first, before any check,
-			// and then saved again from the current inputs.
-			if(btnAdd.Text.IndexOf("Update")!=-1)
-			{
-				morph.DeleteInfo(dvUpdate,posUpdate);
-			}
 			string word=txtWord.Text.Trim();
 			string wc = comboBoxWordClass.SelectedItem.ToString();
 			if(word.Length==0)
 			{
 				MessageBox.Show("Please specify a word!");
 				return;
+			}
+			// In update mode the entry handed to ShowUpdate is removed once there is a word to save,
+			// and then saved again from the current inputs.
+			if(btnAdd.Text.IndexOf("Update")!=-1)
+			{
+				morph.DeleteInfo(dvUpdate,posUpdate);
 			}
 			string wcID= morph.GetWordClassID(wc);
 			
@@ -685,8 +685,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				lblLastWordLabel.Visible=true;
 				lblLastWord.Visible=true;
 				lblLastWord.Text = word;
-				// Reset reloads the word classes, so the next entry starts from an empty
-				// selection.
+				// Reset reloads the word classes and leaves update mode, so the next entry starts
+				// from an empty selection and deletes nothing.
 				btnReset.PerformClick();
 				txtWord.Focus();
 			}
@@ -715,6 +715,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			lblCausality.Visible = false;
 			comboBoxCausality.Visible = false;
 			btnAdd.Visible = false;
+			btnAdd.Text = "Add word";
 			dataGridWordForms.Visible = false;
 		}
 

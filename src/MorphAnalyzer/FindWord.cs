@@ -110,7 +110,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			this.Refresh();
 			if (LoadWordsThread!=null && LoadWordsThread.IsAlive)
 			{
-				LoadWordsThread.Suspend();
+				LoadWordsThread.Join();
 			}
 			LoadWordsThread = new Thread(new ThreadStart(LoadWords));
 			LoadWordsThread.Start();
@@ -118,6 +118,12 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 
 		private void LoadWords()
 		{
+			// The controls belong to the UI thread, so the loader thread hands the load to it.
+			if (InvokeRequired)
+			{
+				BeginInvoke(new ThreadStart(LoadWords));
+				return;
+			}
 			// Similar search reads both word lists, so it stays disabled until the lists are
 			// filled again.
 			btnSimilar.Enabled = false ;
@@ -266,7 +272,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		private void llblMain_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
 			MainScreen.Show();
-			Dispose();
+			// As in the View handlers: Dispose(false) does not end the application.
+			Hide();
+			Dispose(false);
 		}
 
 		private void btnSimilar_Click(object sender, System.EventArgs e)

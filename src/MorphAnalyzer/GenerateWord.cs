@@ -116,7 +116,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		/// </summary>
 		protected override void Dispose( bool disposing )
 		{
-			// A loader thread still running is stopped before the form's components are disposed.
+			// A loader thread still running is stopped before the form's components are disposed,
+			// so it hands no load to them.
 			if (LoadWordsThread != null && LoadWordsThread.IsAlive)
 				LoadWordsThread.Abort();
 
@@ -143,7 +144,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// Paints the loading message before the worker thread starts.
 			this.Refresh();
 			if (LoadWordsThread != null && LoadWordsThread.IsAlive)
-				LoadWordsThread.Suspend();
+				LoadWordsThread.Join();
 			LoadWordsThread = new Thread(new ThreadStart(LoadWords));
 			LoadWordsThread.Start();
 
@@ -278,10 +279,16 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		}
 
 		/// <summary>
-		/// Runs on LoadWordsThread. btnSimilar stays disabled until both lists are filled.
+		/// Started on LoadWordsThread, which hands it to the UI thread that owns the controls.
+		/// btnSimilar stays disabled until both lists are filled.
 		/// </summary>
 		private void LoadWords() //thread
 		{
+			if (InvokeRequired)
+			{
+				BeginInvoke(new ThreadStart(LoadWords));
+				return;
+			}
 			btnSimilar.Enabled = false;
 			listBoxRootsUnicode.Items.Clear();
 			listBoxRoots.Items.Clear();
@@ -317,7 +324,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 
 		private void listBoxRoots_Click(object sender, System.EventArgs e)
 		{
-			txtRoot.Text = listBoxRoots.SelectedItem.ToString();
+			if (listBoxRoots.SelectedItem != null)
+				txtRoot.Text = listBoxRoots.SelectedItem.ToString();
 		}
 
 		private void txtRoot_TextChanged(object sender, System.EventArgs e)

@@ -202,7 +202,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			t28.Start();
 
 			
-			t25.Join();
+			// Every set is loaded when this returns, so a lookup right after it finds its data.
+			foreach (System.Threading.Thread t in new System.Threading.Thread[] { t1, t2, t3, t4, t5, t6, t7, t8, t9, t10, t11, t12, t13, t14,
+				t15, t16, t17, t18, t19, t20, t21, t22, t23, t24, t25, t26, t27, t28 })
+				t.Join();
 			
 
 		}
@@ -977,12 +980,12 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				if (root)
 				{
 					dvD.Sort = SortName;
-					dvD.RowFilter = SortName + " = '" + word + "'";
+					dvD.RowFilter = SortName + " = '" + word.Replace("'", "''") + "'";
 				}
 				else
 				{
 					dvD.Sort = "word";
-					dvD.RowFilter = "word = '" + word + "'";
+					dvD.RowFilter = "word = '" + word.Replace("'", "''") + "'";
 					
 					// A word not found in the dataset picked by its first letter is searched in
 					// all seven noun or main verb datasets, stopping at the first with a match.
@@ -999,7 +1002,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 								dvD = new DataView(dsWC10Data[i].Tables[0]);
 
 							dvD.Sort = "word";
-							dvD.RowFilter = "word = '" + word + "'";
+							dvD.RowFilter = "word = '" + word.Replace("'", "''") + "'";
 						
 							if (dvD.Count > 0)
 								break;
@@ -1372,15 +1375,15 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							iteration++;
 						}
 					}
-					rtBox.Refresh();
-
-					int count;
-					if (lblCount.Text.Trim().IndexOf(" ") > 0)
-						count = int.Parse(lblCount.Text.Trim().Substring(0, lblCount.Text.Trim().IndexOf(" ")));
-					else
-						count = 0;
-					lblCount.Text = (count + iteration).ToString() + " matching results found";
 				}
+				rtBox.Refresh();
+
+				int count;
+				if (lblCount.Text.Trim().IndexOf(" ") > 0)
+					count = int.Parse(lblCount.Text.Trim().Substring(0, lblCount.Text.Trim().IndexOf(" ")));
+				else
+					count = 0;
+				lblCount.Text = (count + iteration).ToString() + " matching results found";
 				
 			}
 			else
@@ -1800,6 +1803,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					col = "root";
 					val = "root = '" + s + "' and paradigmID = '" + dv[pos]["ParadigmID"].ToString() + "' and transitivity = '" + dv[pos]["Transitivity"].ToString() + "' and causality = '" + dv[pos]["Causality"].ToString() + "'";
 					break;
+				case "WC46":
+					dsR = dsWC46Data;
+					col = "root";
+					break;
 				case "WC51":
 					dsW = dsWC51Roots;
 					dsR = dsWC51Data;
@@ -1855,9 +1862,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				fileId = dataId.ToString();
 			}
 
-			// Only classes with a root table delete from it first. Word-only classes go straight
-			// to the data table.
-			if (col == "root")
+			// Only classes with a root table delete from it first. Word-only classes and auxiliary
+			// verbs go straight to the data table.
+			if (dsW.Tables.Count > 0)
 			{
 				dvW = new DataView(dsW.Tables[0]);
 				dvW.RowFilter = val;
@@ -1953,17 +1960,15 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				if (dv.Count > 0)
 				{
 					string temp = conversion.UnicodeTOAkhar(dv[0]["SimilarWord"].ToString());
-					// The match is looked up in the Akhar list, then both lists are positioned
-					// through the Unicode list. This relies on LoadWords keeping them
-					// index-aligned. FindString returns the first item that starts with the given
-					// text.
+					// The match is looked up in the Akhar list, and its index positions both lists.
+					// This relies on LoadWords keeping them index-aligned.
 					int pos = list.Items.IndexOf(temp);
 				
 					if (pos >= 0)
 					{
-						listUnicode.TopIndex = listUnicode.FindString(conversion.AkharTOUnicode(temp));
-						list.TopIndex = listUnicode.TopIndex;
-						list.SelectedIndex = listUnicode.FindString(conversion.AkharTOUnicode(temp));
+						listUnicode.TopIndex = pos;
+						list.TopIndex = pos;
+						list.SelectedIndex = pos;
 						bol = true;
 					}
 				}

@@ -186,8 +186,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
             // MainScreen must be set before this form is disposed, since the main screen is shown
             // again here.
             MainScreen.Show();
-            // A loader thread still running is aborted so it stops filling controls of the form
-            // being disposed.
+            // A loader thread still running is aborted so it hands no load to the form being
+            // disposed.
             if(LoadWordsThread!=null && LoadWordsThread.IsAlive) 
                 LoadWordsThread.Abort();
             if(disposing)
@@ -204,15 +204,22 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
             lblRootCount.Text = "Loading root words list for the selected word class.....";
             this.Refresh();
             if(LoadWordsThread!=null && LoadWordsThread.IsAlive) 
-                LoadWordsThread.Suspend();
+                LoadWordsThread.Join();
             // Every change of word class starts a new loader thread; a still-running earlier one
-            // is suspended, not joined.
+            // is waited for, so the loads run in the order of the changes.
             LoadWordsThread              = new Thread(new ThreadStart(LoadWords));
             LoadWordsThread.Start();
         }
 
         private void LoadWords()
         {
+            // The lists and the label belong to the UI thread, so the loader thread hands the
+            // load to it.
+            if(InvokeRequired)
+            {
+                BeginInvoke(new ThreadStart(LoadWords));
+                return;
+            }
             listBoxRootsUnicode.Items.Clear();
             listBoxRoots.Items.Clear();
             string selectedWordClassId;
@@ -550,13 +557,19 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
             lblRootCount.Text = "Loading root words list for the selected word class.....";
             this.Refresh();
             if(LoadWordsThread!=null && LoadWordsThread.IsAlive) 
-                LoadWordsThread.Suspend();
+                LoadWordsThread.Join();
             LoadWordsThread              = new Thread(new ThreadStart(LoadWords));
             LoadWordsThread.Start();
         }
 
         private void LoadWords()
         {
+            // The controls belong to the UI thread, so the loader thread hands the load to it.
+            if(InvokeRequired)
+            {
+                BeginInvoke(new ThreadStart(LoadWords));
+                return;
+            }
             // Similar-word lookup reads both root lists, so it is disabled until they are
             // reloaded.
             btnSimilar.Enabled = false;

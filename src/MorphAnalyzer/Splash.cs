@@ -68,9 +68,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// waiting message appear before Join blocks the UI thread.
 			this.Show();
 			this.Refresh();
-			// The UI thread waits only for the word-form data. The font thread is never joined, so
-			// the font tables may still be loading when the button appears.
+			// The UI thread waits for the word-form data and the font tables, so both are loaded
+			// when the button appears.
 			LoadDataThread.Join();
+			LoadFontDataThread.Join();
 			this.lblLoad.Text = "Completed loading data files";
 			this.btnContinue.Visible = true;
 			this.Refresh();

@@ -114,6 +114,7 @@ namespace PunjabiGrammarChecker.Tests
 			UpdateDelete ud = Sandbox.Open<UpdateDelete>();
 			Sandbox.Get<ComboBox>(ud, "comboBoxWordClass").SelectedItem = wordClass;
 			Sandbox.Settle();
+			Assert.EndsWith("root word(s) in the selected word class", Sandbox.Get<Label>(ud, "lblRootCount").Text);
 			Sandbox.Get<TextBox>(ud, "txtRoot").Text = root;
 			Sandbox.Click(ud, "btnSearch");
 			Sandbox.Get<ListBox>(ud, "listBoxResults").SelectedIndex = 0;
@@ -133,8 +134,13 @@ namespace PunjabiGrammarChecker.Tests
 
 			ud = Search("hux", "Adverb (uninflected)");
 			Sandbox.Answer(() => Sandbox.Click(ud, "btnDelete"), "Yes");
+			ud.Close();
+			// Auxiliary verbs have no root table: their forms go from the data table.
+			ud = Search("hY", "Auxiliary Verb");
+			Assert.Equal("One record deleted successfully!", Sandbox.Answer(() => Sandbox.Click(ud, "btnDelete"), "Yes")[3]);
 
 			Sandbox.Load();
+			Assert.Empty(Morph.dsWC46Data.Tables[0].Select("Root = '" + U("hY") + "'"));
 			Assert.Equal("", WordForms("muMfw", "Noun"));
 			Assert.Empty(Morph.dsWC10Roots[5].Tables[0].Select("Root = '" + U("muMfw") + "'"));
 			Assert.Equal("", WordForms("hux", "Adverb (uninflected)"));
@@ -151,10 +157,23 @@ namespace PunjabiGrammarChecker.Tests
 			Assert.Equal("P1", Sandbox.Get<ComboBox>(aw, "comboBoxParadigm").SelectedItem);
 			Assert.Equal("Update information", Sandbox.Get<Button>(aw, "btnAdd").Text);
 
+			// An emptied word is refused before the entry is removed.
+			Sandbox.Get<TextBox>(aw, "txtWord").Text = "";
+			Assert.Equal(new[] { "Please specify a word!" }, Sandbox.Answer(() => Sandbox.Click(aw, "btnAdd")));
+			Assert.Single(Sandbox.Read(new NominalRootsSchema(), "WC10/WC10Roots1.xml").Select("Root = '" + U("GoVw") + "'"));
+			Sandbox.Get<TextBox>(aw, "txtWord").Text = "GoVw";
+
 			Sandbox.Get<ComboBox>(aw, "comboBoxGender").SelectedItem = "Feminine";
 			Sandbox.Answer(() => Sandbox.Click(aw, "btnAdd"));
 			DataTable roots = Sandbox.Read(new NominalRootsSchema(), "WC10/WC10Roots1.xml");
 			Assert.Equal("Feminine", Assert.Single(roots.Select("Root = '" + U("GoVw") + "'"))["Gender"]);
+
+			// After the update the dialog adds words again and leaves the updated entry alone.
+			Assert.Equal("Add word", Sandbox.Get<Button>(aw, "btnAdd").Text);
+			Sandbox.Get<TextBox>(aw, "txtWord").Text = "Gr";
+			Sandbox.Get<ComboBox>(aw, "comboBoxWordClass").SelectedItem = "Adjective (uninflected)";
+			Sandbox.Answer(() => Sandbox.Click(aw, "btnAdd"));
+			Assert.Equal(5, Sandbox.Read(new DataSchema(), "WC10/WC10Data1.xml").Select("Root = '" + U("GoVw") + "'").Length);
 
 			aw.Close();
 			Assert.True(ud.Visible);

@@ -147,6 +147,11 @@ namespace PunjabiGrammarChecker.Tests
 			// A gender that the root does not have gives nothing.
 			morph.GenerateWordForms(U("muMfw"), "Noun", rtb, count, Features("Feminine", "Plural", "Direct"));
 			Assert.Equal("3 matching results found", count.Text);
+
+			// Each form is counted once when two root entries match.
+			Morph.dsWC10Roots[5].Tables[0].Rows.Add(U("muMfw"), "P3", "Masculine");
+			morph.GenerateWordForms(U("muMfw"), "Noun", rtb, count, Features("Masculine", "Plural", "Direct"));
+			Assert.Equal("5 matching results found", count.Text);
 		}
 
 		[Fact]

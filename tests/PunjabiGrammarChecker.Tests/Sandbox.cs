@@ -34,6 +34,8 @@ namespace PunjabiGrammarChecker.Tests
 			{
 				// An exception in a handler fails the test instead of opening Mono's error dialog.
 				Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
+				// A screen that touches its controls from another thread fails instead of racing.
+				Control.CheckForIllegalCrossThreadCalls = true;
 				watchdog = new System.Threading.Timer(delegate { Console.Error.WriteLine("A test hung."); System.Diagnostics.Process.GetCurrentProcess().Kill(); });
 			}
 			watchdog.Change(60000, Timeout.Infinite);
@@ -61,7 +63,7 @@ namespace PunjabiGrammarChecker.Tests
 
 		/// <summary>
 		/// Loads the data as Morph.LoadData does, but calls its loaders in turn on this thread, so that
-		/// every set has read its whole file; keeps the sets and their row counts for WaitLoaded.
+		/// every set has read its whole file; keeps the sets and their row counts for Loaded.
 		/// </summary>
 		public static void Load()
 		{
@@ -106,21 +108,18 @@ namespace PunjabiGrammarChecker.Tests
 		}
 
 		/// <summary>
-		/// Waits until the loader threads of the splash screen have made every set anew and read as
-		/// many rows into it as Load did.
+		/// Whether the loader threads of the splash screen have made every set anew and read as many
+		/// rows into it as Load did.
 		/// </summary>
-		public static void WaitLoaded()
+		public static bool Loaded()
 		{
-			WaitFor(() => {
-				List<DataSet> sets = Sets();
-				return !sets.Contains(null) && !sets.Intersect(loaded).Any() && Rows(sets) == rows;
-			});
+			List<DataSet> sets = Sets();
+			return !sets.Contains(null) && !sets.Intersect(loaded).Any() && Rows(sets) == rows;
 		}
 
 		/// <summary>
-		/// Waits until the loader threads of the open screens have filled their lists, then runs the
-		/// pending messages. The threads fill the list boxes that painting reads, so no messages are
-		/// run while they work.
+		/// Waits until the loader threads of the open screens have handed their loads to this thread,
+		/// then runs the pending messages, and with them the loads.
 		/// </summary>
 		public static void Settle()
 		{
@@ -132,17 +131,6 @@ namespace PunjabiGrammarChecker.Tests
 					Assert.True(loader.Join(20000), "timed out");
 			}
 			Application.DoEvents();
-		}
-
-		public static void WaitFor(Func<bool> done)
-		{
-			DateTime end = DateTime.Now.AddSeconds(20);
-			while (!done())
-			{
-				Assert.True(DateTime.Now < end, "timed out");
-				Application.DoEvents();
-				Thread.Sleep(20);
-			}
 		}
 
 		public static T Get<T>(object o, string field)

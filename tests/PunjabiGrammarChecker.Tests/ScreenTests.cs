@@ -1,7 +1,9 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using PunjabiGrammarChecker.MorphAnalyzer;
+using PunjabiGrammarChecker.MorphAnalyzer.data;
 using Xunit;
 using Main = PunjabiGrammarChecker.MorphAnalyzer.MorphAnalyzer;
 
@@ -38,13 +40,19 @@ namespace PunjabiGrammarChecker.Tests
 		[Fact]
 		public void SplashLoadsTheDataAndContinueOpensTheMainScreen()
 		{
+			// A large vocabulary in a file that one of the last loaders reads.
+			DataSet others = new DataWordSchema();
+			for (int i = 0; i < 20000; i++)
+				others.Tables[0].Rows.Add("w" + i);
+			others.WriteXml("../../data/WC93Data.xml");
+			Sandbox.Load();
 			Morph.dsWCID = null;
 			Splash splash = new Splash();
 			splash.Show();
 			Assert.Equal("Completed loading data files", Sandbox.Get<Label>(splash, "lblLoad").Text);
 			Assert.True(Sandbox.Get<Button>(splash, "btnContinue").Visible);
 			Assert.Equal(22, Morph.dsWCID.Tables[0].Rows.Count);
-			Sandbox.WaitLoaded();
+			Assert.True(Sandbox.Loaded());
 			Sandbox.Click(splash, "btnContinue");
 			Assert.False(splash.Visible);
 			Assert.True(Sandbox.Open<Main>().Visible);
@@ -95,6 +103,10 @@ namespace PunjabiGrammarChecker.Tests
 			Assert.Equal("1 matching results found", Sandbox.Get<Label>(gw, "lblResultsCount").Text);
 
 			Sandbox.Click(gw, "btnReset");
+			Assert.Equal("", Sandbox.Get<TextBox>(gw, "txtRoot").Text);
+			// A click on the list where no root is selected leaves the root box as it is.
+			Sandbox.Get<ListBox>(gw, "listBoxRoots").SelectedIndex = -1;
+			Sandbox.Click(gw, "listBoxRoots");
 			Assert.Equal("", Sandbox.Get<TextBox>(gw, "txtRoot").Text);
 		}
 
