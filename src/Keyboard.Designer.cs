@@ -25,9 +25,8 @@ namespace PunjabiGrammarChecker
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(252, 196);
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
-		this.panelMain};
-			this.Controls.AddRange(control1);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
+		this.panelMain});
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;

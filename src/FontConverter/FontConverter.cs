@@ -126,7 +126,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			// panelConversion
 			// 
 			this.panelConversion.BackColor = System.Drawing.Color.Transparent;
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
+			this.panelConversion.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.comboBoxSelectFont,
 		this.lblSelectFont,
 		this.btnToFont,
@@ -134,8 +134,7 @@ namespace PunjabiGrammarChecker.FontConverter
 		this.txtFont,
 		this.txtISCII,
 		this.lblISCII,
-		this.btnToISCII};
-			this.panelConversion.Controls.AddRange(control1);
+		this.btnToISCII});
 			this.panelConversion.Location = new System.Drawing.Point(8, 71);
 			this.panelConversion.Name = "panelConversion";
 			this.panelConversion.Size = new System.Drawing.Size(472, 160);
@@ -226,10 +225,9 @@ namespace PunjabiGrammarChecker.FontConverter
 			// tabControlMain
 			// 
 			this.tabControlMain.Appearance = System.Windows.Forms.TabAppearance.Buttons;
-			System.Windows.Forms.Control[] control2 = new System.Windows.Forms.Control[] {
+			this.tabControlMain.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.tabPageISCII,
-		this.tabPageAddFont};
-			this.tabControlMain.Controls.AddRange(control2);
+		this.tabPageAddFont});
 			this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.tabControlMain.Location = new System.Drawing.Point(3, 3);
 			this.tabControlMain.Name = "tabControlMain";
@@ -241,9 +239,8 @@ namespace PunjabiGrammarChecker.FontConverter
 			// tabPageISCII
 			// 
 			this.tabPageISCII.BackColor = System.Drawing.Color.White;
-			System.Windows.Forms.Control[] control3 = new System.Windows.Forms.Control[] {
-		this.panelConversion};
-			this.tabPageISCII.Controls.AddRange(control3);
+			this.tabPageISCII.Controls.AddRange(new System.Windows.Forms.Control[] {
+		this.panelConversion});
 			this.tabPageISCII.Location = new System.Drawing.Point(4, 25);
 			this.tabPageISCII.Name = "tabPageISCII";
 			this.tabPageISCII.Size = new System.Drawing.Size(490, 459);
@@ -254,15 +251,14 @@ namespace PunjabiGrammarChecker.FontConverter
 			// tabPageAddFont
 			// 
 			this.tabPageAddFont.BackColor = System.Drawing.Color.White;
-			System.Windows.Forms.Control[] control4 = new System.Windows.Forms.Control[] {
+			this.tabPageAddFont.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.btnLoad,
 		this.btnSave,
 		this.splitterAddFont,
 		this.tabControlAddFont,
 		this.lblAddFontInstructions,
 		this.txtFontName,
-		this.lblFontName};
-			this.tabPageAddFont.Controls.AddRange(control4);
+		this.lblFontName});
 			this.tabPageAddFont.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.tabPageAddFont.ForeColor = System.Drawing.Color.Firebrick;
 			this.tabPageAddFont.Location = new System.Drawing.Point(4, 25);
@@ -308,11 +304,10 @@ namespace PunjabiGrammarChecker.FontConverter
 			// tabControlAddFont
 			// 
 			this.tabControlAddFont.Appearance = System.Windows.Forms.TabAppearance.Buttons;
-			System.Windows.Forms.Control[] control5 = new System.Windows.Forms.Control[] {
+			this.tabControlAddFont.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.tabPageSpecial,
 		this.tabPageBasic,
-		this.tabPageMatras};
-			this.tabControlAddFont.Controls.AddRange(control5);
+		this.tabPageMatras});
 			this.tabControlAddFont.Dock = System.Windows.Forms.DockStyle.Bottom;
 			this.tabControlAddFont.Location = new System.Drawing.Point(0, 131);
 			this.tabControlAddFont.Name = "tabControlAddFont";
@@ -324,9 +319,8 @@ namespace PunjabiGrammarChecker.FontConverter
 			// tabPageSpecial
 			// 
 			this.tabPageSpecial.BackColor = System.Drawing.Color.White;
-			System.Windows.Forms.Control[] control6 = new System.Windows.Forms.Control[] {
-		this.panelAddSpecial};
-			this.tabPageSpecial.Controls.AddRange(control6);
+			this.tabPageSpecial.Controls.AddRange(new System.Windows.Forms.Control[] {
+		this.panelAddSpecial});
 			this.tabPageSpecial.Location = new System.Drawing.Point(4, 25);
 			this.tabPageSpecial.Name = "tabPageSpecial";
 			this.tabPageSpecial.Size = new System.Drawing.Size(482, 299);
@@ -336,10 +330,9 @@ namespace PunjabiGrammarChecker.FontConverter
 			// 
 			// panelAddSpecial
 			// 
-			System.Windows.Forms.Control[] control7 = new System.Windows.Forms.Control[] {
+			this.panelAddSpecial.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.dataGridSpecialFont,
-		this.dataGridSpecialAkhar};
-			this.panelAddSpecial.Controls.AddRange(control7);
+		this.dataGridSpecialAkhar});
 			this.panelAddSpecial.DockPadding.All = 3;
 			this.panelAddSpecial.Name = "panelAddSpecial";
 			this.panelAddSpecial.Size = new System.Drawing.Size(480, 304);
@@ -409,9 +402,8 @@ namespace PunjabiGrammarChecker.FontConverter
 			// tabPageBasic
 			// 
 			this.tabPageBasic.BackColor = System.Drawing.Color.White;
-			System.Windows.Forms.Control[] control8 = new System.Windows.Forms.Control[] {
-		this.panelAddBasic};
-			this.tabPageBasic.Controls.AddRange(control8);
+			this.tabPageBasic.Controls.AddRange(new System.Windows.Forms.Control[] {
+		this.panelAddBasic});
 			this.tabPageBasic.Location = new System.Drawing.Point(4, 25);
 			this.tabPageBasic.Name = "tabPageBasic";
 			this.tabPageBasic.Size = new System.Drawing.Size(482, 299);
@@ -421,10 +413,9 @@ namespace PunjabiGrammarChecker.FontConverter
 			// 
 			// panelAddBasic
 			// 
-			System.Windows.Forms.Control[] control9 = new System.Windows.Forms.Control[] {
+			this.panelAddBasic.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.dataGridBasicFont,
-		this.dataGridBasicAkhar};
-			this.panelAddBasic.Controls.AddRange(control9);
+		this.dataGridBasicAkhar});
 			this.panelAddBasic.DockPadding.All = 3;
 			this.panelAddBasic.Name = "panelAddBasic";
 			this.panelAddBasic.Size = new System.Drawing.Size(480, 304);
@@ -494,9 +485,8 @@ namespace PunjabiGrammarChecker.FontConverter
 			// tabPageMatras
 			// 
 			this.tabPageMatras.BackColor = System.Drawing.Color.White;
-			System.Windows.Forms.Control[] control10 = new System.Windows.Forms.Control[] {
-		this.panelAddMatras};
-			this.tabPageMatras.Controls.AddRange(control10);
+			this.tabPageMatras.Controls.AddRange(new System.Windows.Forms.Control[] {
+		this.panelAddMatras});
 			this.tabPageMatras.Location = new System.Drawing.Point(4, 25);
 			this.tabPageMatras.Name = "tabPageMatras";
 			this.tabPageMatras.Size = new System.Drawing.Size(482, 299);
@@ -506,10 +496,9 @@ namespace PunjabiGrammarChecker.FontConverter
 			// 
 			// panelAddMatras
 			// 
-			System.Windows.Forms.Control[] control11 = new System.Windows.Forms.Control[] {
+			this.panelAddMatras.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.dataGridMatrasFont,
-		this.dataGridMatrasAkhar};
-			this.panelAddMatras.Controls.AddRange(control11);
+		this.dataGridMatrasAkhar});
 			this.panelAddMatras.DockPadding.All = 3;
 			this.panelAddMatras.Name = "panelAddMatras";
 			this.panelAddMatras.Size = new System.Drawing.Size(480, 304);
@@ -613,9 +602,8 @@ namespace PunjabiGrammarChecker.FontConverter
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(504, 494);
-			System.Windows.Forms.Control[] control12 = new System.Windows.Forms.Control[] {
-		this.tabControlMain};
-			this.Controls.AddRange(control12);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
+		this.tabControlMain});
 			this.DockPadding.All = 3;
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;

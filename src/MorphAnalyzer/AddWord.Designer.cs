@@ -41,10 +41,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// panelTop
 			// 
 			this.panelTop.BackColor = System.Drawing.Color.Firebrick;
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
+			this.panelTop.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.llblKeyboard,
-		this.llblMain};
-			this.panelTop.Controls.AddRange(control1);
+		this.llblMain});
 			this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
 			this.panelTop.Location = new System.Drawing.Point(0, 0);
 			this.panelTop.Name = "panelTop";
@@ -349,7 +348,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(720, 532);
-			System.Windows.Forms.Control[] control2 = new System.Windows.Forms.Control[] {
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblLastWord,
 		this.lblLastWordLabel,
 		this.btnReset,
@@ -372,8 +371,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		this.lblWordClass,
 		this.txtWord,
 		this.lblSpecifyWord,
-		this.panelTop};
-			this.Controls.AddRange(control2);
+		this.panelTop});
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;
 			this.Name = "AddWord";

@@ -359,12 +359,11 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// 
 			// panelResults
 			// 
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
+			this.panelResults.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblResultsBanner,
 		this.lblSearching,
 		this.lblResultsCount,
-		this.rtbResults};
-			this.panelResults.Controls.AddRange(control1);
+		this.rtbResults});
 			this.panelResults.Location = new System.Drawing.Point(8, 460);
 			this.panelResults.Name = "panelResults";
 			this.panelResults.Size = new System.Drawing.Size(588, 176);
@@ -510,7 +509,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(604, 644);
-			System.Windows.Forms.Control[] control2 = new System.Windows.Forms.Control[] {
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblInfo,
 		this.lblWordClass,
 		this.comboBoxWordClass,
@@ -543,8 +542,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		this.btnReset,
 		this.panelKeyboard,
 		this.panelResults,
-		this.rtbSaveResults};
-			this.Controls.AddRange(control2);
+		this.rtbSaveResults});
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;
 			this.Menu = this.mainMenu;

@@ -31,9 +31,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(520, 420);
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
-		this.rtbMain};
-			this.Controls.AddRange(control1);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
+		this.rtbMain});
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;
 			this.MinimizeBox = false;

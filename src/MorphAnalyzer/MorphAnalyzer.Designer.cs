@@ -30,11 +30,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// panelMorphAnalysis
 			// 
 			this.panelMorphAnalysis.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
+			this.panelMorphAnalysis.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblMorphAnalysis,
 		this.lblFindWord,
-		this.llblFindWord};
-			this.panelMorphAnalysis.Controls.AddRange(control1);
+		this.llblFindWord});
 			this.panelMorphAnalysis.Location = new System.Drawing.Point(16, 16);
 			this.panelMorphAnalysis.Name = "panelMorphAnalysis";
 			this.panelMorphAnalysis.Size = new System.Drawing.Size(488, 96);
@@ -73,13 +72,12 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// panelMorphGeneration
 			// 
 			this.panelMorphGeneration.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			System.Windows.Forms.Control[] control2 = new System.Windows.Forms.Control[] {
+			this.panelMorphGeneration.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblMorphGeneration,
 		this.lblWordForms,
 		this.llblWordForms,
 		this.lblGramInfo,
-		this.llblGenerateWord};
-			this.panelMorphGeneration.Controls.AddRange(control2);
+		this.llblGenerateWord});
 			this.panelMorphGeneration.Location = new System.Drawing.Point(16, 128);
 			this.panelMorphGeneration.Name = "panelMorphGeneration";
 			this.panelMorphGeneration.Size = new System.Drawing.Size(488, 144);
@@ -189,14 +187,13 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(520, 352);
-			System.Windows.Forms.Control[] control3 = new System.Windows.Forms.Control[] {
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.panelMorphAnalysis,
 		this.panelMorphGeneration,
 		this.llblAddWord,
 		this.llblUpdateDelete,
 		this.llblFontConverter,
-		this.llblAboutUs};
-			this.Controls.AddRange(control3);
+		this.llblAboutUs});
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;

@@ -40,10 +40,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(400, 136);
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblLoad,
-		this.btnContinue};
-			this.Controls.AddRange(control1);
+		this.btnContinue});
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

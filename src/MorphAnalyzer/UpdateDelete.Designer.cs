@@ -35,10 +35,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
             // panelTop
             // 
             this.panelTop.BackColor = System.Drawing.Color.Firebrick;
-            System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
+            this.panelTop.Controls.AddRange(new System.Windows.Forms.Control[] {
         this.llblKeyboard,
-        this.llblMain};
-            this.panelTop.Controls.AddRange(control1);
+        this.llblMain});
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Location = new System.Drawing.Point(0, 0);
             this.panelTop.Name = "panelTop";
@@ -158,13 +157,12 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
             // panelResults
             // 
             this.panelResults.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            System.Windows.Forms.Control[] control2 = new System.Windows.Forms.Control[] {
+            this.panelResults.Controls.AddRange(new System.Windows.Forms.Control[] {
         this.lblMessage,
         this.listBoxResults,
         this.lblResultsCount,
         this.lblSearching,
-        this.lblResultsBanner};
-            this.panelResults.Controls.AddRange(control2);
+        this.lblResultsBanner});
             this.panelResults.Location = new System.Drawing.Point(8, 304);
             this.panelResults.Name = "panelResults";
             this.panelResults.Size = new System.Drawing.Size(544, 192);
@@ -255,7 +253,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
             this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(560, 544);
-            System.Windows.Forms.Control[] control3 = new System.Windows.Forms.Control[] {
+            this.Controls.AddRange(new System.Windows.Forms.Control[] {
         this.btnDelete,
         this.btnUpdate,
         this.panelResults,
@@ -267,8 +265,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
         this.lblRoot,
         this.comboBoxWordClass,
         this.lblWordClass,
-        this.panelTop};
-            this.Controls.AddRange(control3);
+        this.panelTop});
             this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
             this.ForeColor = System.Drawing.Color.Firebrick;
             this.Name = "UpdateDelete";

@@ -165,12 +165,11 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// 
 			// panelResults
 			// 
-			System.Windows.Forms.Control[] control1 = new System.Windows.Forms.Control[] {
+			this.panelResults.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblResultsBanner,
 		this.lblSearching,
 		this.lblResultsCount,
-		this.rtbResults};
-			this.panelResults.Controls.AddRange(control1);
+		this.rtbResults});
 			this.panelResults.Location = new System.Drawing.Point(272, 108);
 			this.panelResults.Name = "panelResults";
 			this.panelResults.Size = new System.Drawing.Size(480, 420);
@@ -231,20 +230,18 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// 
 			// mainMenu
 			// 
-			System.Windows.Forms.MenuItem[] menuItems1 = new System.Windows.Forms.MenuItem[] {
+			this.mainMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 		this.menuItemFile,
 		this.menuItemView,
-		this.menuItemHelp};
-			this.mainMenu.MenuItems.AddRange(menuItems1);
+		this.menuItemHelp});
 			// 
 			// menuItemFile
 			// 
 			this.menuItemFile.Index = 0;
-			System.Windows.Forms.MenuItem[] menuItems2 = new System.Windows.Forms.MenuItem[] {
+			this.menuItemFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 		this.menuItemFileSave,
 		this.menuItemFileSep1,
-		this.menuItemFileExit};
-			this.menuItemFile.MenuItems.AddRange(menuItems2);
+		this.menuItemFileExit});
 			this.menuItemFile.Text = "&File";
 			// 
 			// menuItemFileSave
@@ -267,11 +264,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// menuItemView
 			// 
 			this.menuItemView.Index = 1;
-			System.Windows.Forms.MenuItem[] menuItems3 = new System.Windows.Forms.MenuItem[] {
+			this.menuItemView.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 		this.menuItemViewWordForms,
 		this.menuItemViewFind,
-		this.menuItemViewGenerate};
-			this.menuItemView.MenuItems.AddRange(menuItems3);
+		this.menuItemViewGenerate});
 			this.menuItemView.Text = "&View";
 			// 
 			// menuItemViewWordForms
@@ -294,10 +290,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// menuItemHelp
 			// 
 			this.menuItemHelp.Index = 2;
-			System.Windows.Forms.MenuItem[] menuItems4 = new System.Windows.Forms.MenuItem[] {
+			this.menuItemHelp.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
 		this.menuItemHelpAbout,
-		this.menuItemHelpAboutUs};
-			this.menuItemHelp.MenuItems.AddRange(menuItems4);
+		this.menuItemHelpAboutUs});
 			this.menuItemHelp.Text = "&Help";
 			// 
 			// menuItemHelpAbout
@@ -322,7 +317,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(760, 536);
-			System.Windows.Forms.Control[] control2 = new System.Windows.Forms.Control[] {
+			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 		this.lblWordClass,
 		this.comboBoxWordClass,
 		this.lblRoot,
@@ -336,8 +331,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		this.lblRootCount,
 		this.panelKeyboard,
 		this.panelResults,
-		this.rtbSaveResults};
-			this.Controls.AddRange(control2);
+		this.rtbSaveResults});
 			this.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			this.ForeColor = System.Drawing.Color.Firebrick;
 			this.Menu = this.mainMenu;
