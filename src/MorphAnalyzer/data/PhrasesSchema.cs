@@ -20,9 +20,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer.data {
 
         public PhrasesSchema() {
             this.InitClass();
-            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 =  delegate (object sender1, System.ComponentModel.CollectionChangeEventArgs e1) { SchemaChanged(sender1, e1); };
-            base.Tables.CollectionChanged += schemaChangedHandler1;
-            base.Relations.CollectionChanged += schemaChangedHandler1;
+            System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new System.ComponentModel.CollectionChangeEventHandler(SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
         }
         
         /// <summary>
