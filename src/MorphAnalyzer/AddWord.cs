@@ -916,8 +916,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			string wc = dv[pos]["WordClass"].ToString().Trim();
 			comboBoxWordClass.SelectedItem = wc;
 			wc = morph.GetWordClassID(wc);
-			string s = wc.Trim();
-			switch (s)
+			switch (wc.Trim())
 			{
 				case "WC10"://noun
 				case "WC31"://pPnoun

@@ -608,8 +608,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// Load Data for only one Word Class
 			if (WCID.Trim() != "All")
 			{
-				string WCIDParam = WCID.Trim();
-				switch(WCIDParam)
+				switch(WCID.Trim())
 				{
 					case "WC10":
 						if (root)
@@ -846,17 +845,14 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			
 			int dataId = 0;
 			
-			string tempWord = word;
-
 			DataView dvTemp = new DataView(dsAlphabetFilter.Tables[0]);
-			dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + tempWord[0] + "/*'";
+			dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + word[0] + "/*'";
 			if (dvTemp.Count > 0)
 				dataId = int.Parse(dvTemp[0]["DataID"].ToString());
 
 			if (wordClassId.Trim() != "All")
 			{
-				string wordClassIdParam = wordClassId.Trim();
-				switch(wordClassIdParam)
+				switch(wordClassId.Trim())
 				{
 					case "WC10":
 						dsW = dsWC10Roots[dataId];
@@ -1036,7 +1032,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					if (masterRoot)
 						dvW.RowFilter = "root = '" + dvD[i][1].ToString().Trim() + "'";
 
-					int startPosW = 2, startPosC = 0;
+					int startPosW = 2;
 					
 					// Pronouns and auxiliaries have no inflection table, so their data row is
 					// copied column by column.
@@ -1080,7 +1076,6 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 								// The finished row is closed and a fresh one opened, with
 								// WordClass, Root and Word repeated so every row stands on its
 								// own.
-								startPosC++;
 									drv.EndEdit();
 								drv = dv.AddNew();
 									drv.BeginEdit();
@@ -1159,16 +1154,13 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 
 			int dataId = 0;
 			
-			string tempWord = word;
-
 			DataView dvTemp = new DataView(dsAlphabetFilter.Tables[0]);
-			dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + tempWord[0] + "/*'";
+			dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + word[0] + "/*'";
 			if (dvTemp.Count > 0)
 				dataId = int.Parse(dvTemp[0]["DataID"].ToString());
 			
 			
-			string wordClassIdParam = wordClassId;
-			switch(wordClassIdParam)
+			switch(wordClassId)
 			{
 				case "WC10":
 					dsW = dsWC10Roots[dataId];
@@ -1355,7 +1347,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 									// font. With Text "ab\ncd" after appending "cd", the trimmed
 									// length 5 minus 2 selects from index 3.
 									rtBox.Select(rtBox.Text.Trim().Length - s1.Length, s1.Length);
-									rtBox.SelectionFont = new System.Drawing.Font("Akhar", (float)10, (System.Drawing.FontStyle.Bold));
+									rtBox.SelectionFont = new System.Drawing.Font("Akhar", 10F, System.Drawing.FontStyle.Bold);
 									rtBox.AppendText("\n");
 									iteration++;
 								}
@@ -1370,7 +1362,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							s1 = conversion.UnicodeTOAkhar(s1);
 							rtBox.AppendText(s1);
 							rtBox.Select(rtBox.Text.Trim().Length - s1.Length, s1.Length);
-							rtBox.SelectionFont = new System.Drawing.Font("Akhar", (float)10, (System.Drawing.FontStyle.Bold));
+							rtBox.SelectionFont = new System.Drawing.Font("Akhar", 10F, System.Drawing.FontStyle.Bold);
 							rtBox.AppendText("\n");
 							iteration++;
 						}
@@ -1398,7 +1390,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					s = conversion.UnicodeTOAkhar(s);
 					rtBox.AppendText(s);
 					rtBox.Select(rtBox.Text.Trim().Length - s.Length, s.Length);
-					rtBox.SelectionFont = new System.Drawing.Font("Akhar", (float)10, (System.Drawing.FontStyle.Bold));
+					rtBox.SelectionFont = new System.Drawing.Font("Akhar", 10F, System.Drawing.FontStyle.Bold);
 					rtBox.AppendText("\n");
 					iteration++;
 				}
@@ -1468,7 +1460,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						{
 							rtBox.AppendText(s);
 							rtBox.Select(rtBox.Text.Trim().Length - s.Length, s.Length);
-							rtBox.SelectionFont = new System.Drawing.Font("Akhar", (float)10, (System.Drawing.FontStyle.Bold));
+							rtBox.SelectionFont = new System.Drawing.Font("Akhar", 10F, System.Drawing.FontStyle.Bold);
 							rtBox.AppendText("\n");
 						}
 						else
@@ -1476,7 +1468,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							rtBox.AppendText(s + "-");
 							// The -1 keeps the appended dash out of the bold selection.
 							rtBox.Select(rtBox.Text.Trim().Length - s.Length - 1, s.Length);
-							rtBox.SelectionFont = new System.Drawing.Font("Akhar", (float)10, (System.Drawing.FontStyle.Bold));
+							rtBox.SelectionFont = new System.Drawing.Font("Akhar", 10F, System.Drawing.FontStyle.Bold);
 						}
 					}
 					
@@ -1546,17 +1538,14 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 
 			int dataId = 0;
 			
-			string tempWord = word;
-
 			DataView dvTemp = new DataView(dsAlphabetFilter.Tables[0]);
-			dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + tempWord[0] + "/*'";
+			dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + word[0] + "/*'";
 			if (dvTemp.Count > 0)
 				dataId = int.Parse(dvTemp[0]["DataID"].ToString());
 
 			if (wordClassId.Trim() != "All")
 			{
-				string wordClassIDParam = wordClassId.Trim();
-				switch(wordClassIDParam)
+				switch(wordClassId.Trim())
 				{
 					case "WC10":
 						dsW = dsWC10Roots[dataId];
@@ -1766,8 +1755,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			if (dvTemp.Count > 0)
 				dataId = int.Parse(dvTemp[0]["DataID"].ToString());
 
-			string WCodePunjabiParam = WCodePunjabi.Trim();
-			switch(WCodePunjabiParam)
+			switch(WCodePunjabi.Trim())
 			{
 				case "WC10":
 					dsW = dsWC10Roots[dataId];
@@ -1942,10 +1930,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			{
 				int dataId = 0;
 					
-				string tempWord = s;
-
 				DataView dvTemp = new DataView(dsAlphabetFilter.Tables[0]);
-				dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + tempWord[0] + "/*'";
+				dvTemp.RowFilter = "AlphabetsInUnicode like '*/" + s[0] + "/*'";
 				if (dvTemp.Count > 0)
 					dataId = int.Parse(dvTemp[0]["DataID"].ToString());
 					
