@@ -1422,22 +1422,22 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			else
 			{
 				string fRoot = "";
-				string WCodePunjabi = "";
+				string wordClass = "";
 				string s;
 				
 				for (int i = 0; i < dv.Count; i++)
 				{
 					bool newWord = false;
-					if (WCodePunjabi == "")
+					if (wordClass == "")
 						newWord = true;
 
 					// A header line is written each time the word class changes, so dv should be
 					// ordered by class to get one section per class.
-					if (WCodePunjabi != dv[i]["wordClass"].ToString())
+					if (wordClass != dv[i]["wordClass"].ToString())
 					{
-						if (WCodePunjabi != "")
+						if (wordClass != "")
 							rtBox.AppendText("\n");
-						WCodePunjabi = dv[i]["wordClass"].ToString();
+						wordClass = dv[i]["wordClass"].ToString();
 						rtBox.AppendText(dv[i]["wordClass"].ToString() + "\n----------------------------\n");
 					}
 					else
@@ -1472,40 +1472,40 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						}
 					}
 					
-					bool bolns = false;
-					bool bolsc = false;
+					bool bracketOpen = false;
+					bool separatorDue = false;
 
 					// Columns from index 3 on are features, and "?" marks one that does not apply
 					// and is left out. In word mode the parenthesis is always opened, so a row
 					// holding only "?" ends in "()".
 					for (int j = 3; j < dv.Table.Columns.Count; j++)
 					{
-						if (!bolns && !showRoot)
+						if (!bracketOpen && !showRoot)
 						{
-							bolns = true;
+							bracketOpen = true;
 							rtBox.AppendText(" (");
 						}
 
 						if (dv[i][j].ToString() != "?")
 						{
 							
-							if (!bolns)
+							if (!bracketOpen)
 							{
-								bolns = true;
+								bracketOpen = true;
 								rtBox.AppendText(" (");	
 							}
 
-							if (bolsc)
+							if (separatorDue)
 							{
-								bolsc = false;
+								separatorDue = false;
 								rtBox.AppendText("; ");
 							}
 
 							rtBox.AppendText(dv.Table.Columns[j].ColumnName + ": " + dv[i][j].ToString());
-							bolsc = true;
+							separatorDue = true;
 						}
 					}
-					if (bolns)
+					if (bracketOpen)
 						rtBox.AppendText(")");
 
 					rtBox.AppendText("\n");
@@ -1695,23 +1695,23 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			else
 			{
 				string s;
-				bool bolns = false;
+				bool separatorDue = false;
 				for (int i = 0; i < dv.Count; i++)
 				{
 					s = "";
-					bolns = false;
+					separatorDue = false;
 					// Column 0 is skipped, and only fields other than "?" are joined with "; ".
 					for (int j = 1; j < dv.Table.Columns.Count; j++)
 					{
 						if (dv[i][j].ToString() != "?")
 						{
-							if (bolns)
+							if (separatorDue)
 							{
-								bolns = false;
+								separatorDue = false;
 								s += "; ";
 							}
 							s += dv.Table.Columns[j].ColumnName + ": " + dv[i][j].ToString();
-							bolns = true;
+							separatorDue = true;
 						}
 					}
 					// A line already in the list is not added again.
@@ -1743,8 +1743,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			string val = "";
 
 			
-			string WCodePunjabi = dv[pos]["WordClass"].ToString().Trim();
-			WCodePunjabi = GetWordClassID(WCodePunjabi);
+			string wordClassId = dv[pos]["WordClass"].ToString().Trim();
+			wordClassId = GetWordClassID(wordClassId);
 			
 			int dataId = 0;
 			
@@ -1755,7 +1755,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			if (dvTemp.Count > 0)
 				dataId = int.Parse(dvTemp[0]["DataID"].ToString());
 
-			switch(WCodePunjabi.Trim())
+			switch(wordClassId.Trim())
 			{
 				case "WC10":
 					dsW = dsWC10Roots[dataId];
@@ -1844,9 +1844,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// Nouns and main verbs are kept in their own folders, in files numbered by DataID.
 			string path = "../../data/";
 			string fileId = "";
-			if (WCodePunjabi == "WC10" || WCodePunjabi == "WC41")
+			if (wordClassId == "WC10" || wordClassId == "WC41")
 			{
-				path += WCodePunjabi + "/";
+				path += wordClassId + "/";
 				fileId = dataId.ToString();
 			}
 
@@ -1867,7 +1867,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				// table without them.
 				dsW.AcceptChanges();
 				MessageBox.Show("writing roots file");
-				dsW.WriteXml(path + WCodePunjabi + "Roots" + (WCodePunjabi == "WC10" ? fileId : "") + ".xml");
+				dsW.WriteXml(path + wordClassId + "Roots" + (wordClassId == "WC10" ? fileId : "") + ".xml");
 				MessageBox.Show("written roots file");
 			}
 
@@ -1882,7 +1882,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			dsR.AcceptChanges();
 
 			MessageBox.Show("writing data file");
-			dsR.WriteXml(path + WCodePunjabi + "Data" + fileId + ".xml");
+			dsR.WriteXml(path + wordClassId + "Data" + fileId + ".xml");
 			MessageBox.Show("written data file");
 		}
 
@@ -1922,7 +1922,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		{
 			string s = text.Text.Trim();
 			s = conversion.AkharTOUnicode(s);
-			bool bol = false;
+			bool found = false;
 			// Empty input is caught here, before the first character is read below.
 			if (s.Length == 0)
 				label.Text = "No similar word found";
@@ -1955,10 +1955,10 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						listUnicode.TopIndex = pos;
 						list.TopIndex = pos;
 						list.SelectedIndex = pos;
-						bol = true;
+						found = true;
 					}
 				}
-				if (bol)
+				if (found)
 					label.Text = "One similar word found";
 				else
 					label.Text = "No similar word found";
