@@ -126,9 +126,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			switch (s)
 			{
 				case "WC10"://noun
-				case "WC31"://pPnoun
-				case "WC51"://pN1noun
-				case "WC61"://pN2noun
+				case "WC31"://adjective
+				case "WC51"://adverb
+				case "WC61"://postposition
 					lblParadigm.Visible = true;
 					comboBoxParadigm.Visible = true;
 					lblParadigmsInfo.Visible = true;
@@ -296,7 +296,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			bool wordExists=false;
 			string pID="",g="",t="",c="",nt="",wt="";
 			string aRoot="";
-			int i1 = 0;
+			int homographNumber = 0;
 			DataRow dr;
 			DataSet dsRoots = new DataSet();
 			DataSet dsData = new DataSet();
@@ -313,9 +313,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			switch (wcID)
 			{
 				case "WC10"://noun
-				case "WC31"://pPnoun
-				case "WC51"://pN1noun
-				case "WC61"://pN2noun
+				case "WC31"://adjective
+				case "WC51"://adverb
+				case "WC61"://postposition
 					// The Add button is only shown once a paradigm has been chosen with a
 					// non-empty word. This is what guarantees that SelectedItem and dt are set
 					// here.
@@ -399,19 +399,19 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					if(wordExists)
 					{
 						// The homograph number becomes one more than the highest existing "!n".
-						// Example: roots "x", "x!0", "x!2" give i1 = 3. If only "x" exists, the
-						// new root is "x!0". A non-numeric suffix makes int.Parse throw.
+						// Example: roots "x", "x!0", "x!2" give homographNumber = 3. If only "x"
+						// exists, the new root is "x!0". A non-numeric suffix makes int.Parse throw.
 						for(int i=0; i<dv.Count; i++)
 						{
 							aRoot = conversion.UnicodeTOAkhar(dv[i][0].ToString());
 							if(aRoot.IndexOf('!')>0)
 							{
 								aRoot = aRoot.Substring(aRoot.IndexOf('!')+1);
-								if((int.Parse(aRoot))>=i1)
-									i1 = (int.Parse(aRoot))+1;
+								if((int.Parse(aRoot))>=homographNumber)
+									homographNumber = (int.Parse(aRoot))+1;
 							}
 						}
-						dr[0]=conversion.AkharTOUnicode(word)+"!"+i1;
+						dr[0]=conversion.AkharTOUnicode(word)+"!"+homographNumber;
 					}
 					else
 						dr[0]=conversion.AkharTOUnicode(word);
@@ -431,7 +431,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						{
 							dv = new DataView(dsData.Tables[0]);
 							dv.Table.CaseSensitive=true;
-							dv.RowFilter = "word = '" + conversion.AkharTOUnicode(dt.Rows[i][1].ToString()) + "' and root ='" + conversion.AkharTOUnicode(word) + "!" + i1 + "'";
+							dv.RowFilter = "word = '" + conversion.AkharTOUnicode(dt.Rows[i][1].ToString()) + "' and root ='" + conversion.AkharTOUnicode(word) + "!" + homographNumber + "'";
 							if(dv.Count>0)
 							{
 								// If this form already exists under the same root, the new
@@ -443,7 +443,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							}
 							dr = dsData.Tables[0].NewRow();
 							dr[0]=conversion.AkharTOUnicode(dt.Rows[i][1].ToString());
-							dr[1]=conversion.AkharTOUnicode(word)+"!"+i1;
+							dr[1]=conversion.AkharTOUnicode(word)+"!"+homographNumber;
 						}
 						else
 						{
@@ -585,11 +585,11 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							if(aRoot.IndexOf('!')>0)
 							{
 								aRoot = aRoot.Substring(aRoot.IndexOf('!')+1);
-								if((int.Parse(aRoot))>=i1)
-									i1 = (int.Parse(aRoot))+1;
+								if((int.Parse(aRoot))>=homographNumber)
+									homographNumber = (int.Parse(aRoot))+1;
 							}
 						}
-						dr[0]=conversion.AkharTOUnicode(word)+"!"+i1;
+						dr[0]=conversion.AkharTOUnicode(word)+"!"+homographNumber;
 					}
 					else
 					{
@@ -610,7 +610,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						{
 							dv = new DataView(dsData.Tables[0]);
 							dv.Table.CaseSensitive=true;
-							dv.RowFilter = "word = '" + conversion.AkharTOUnicode(dt.Rows[i][1].ToString()) + "' and root ='" + conversion.AkharTOUnicode(word) + "!" + i1 + "'";
+							dv.RowFilter = "word = '" + conversion.AkharTOUnicode(dt.Rows[i][1].ToString()) + "' and root ='" + conversion.AkharTOUnicode(word) + "!" + homographNumber + "'";
 							if(dv.Count>0)
 							{
 								dv[0][2]=dv[0][2] + "-" + dt.Rows[i][2].ToString();
@@ -619,7 +619,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							}
 							dr = dsData.Tables[0].NewRow();
 							dr[0]=conversion.AkharTOUnicode(dt.Rows[i][1].ToString());
-							dr[1]=conversion.AkharTOUnicode(word)+"!"+i1;
+							dr[1]=conversion.AkharTOUnicode(word)+"!"+homographNumber;
 						}
 						else
 						{
@@ -725,8 +725,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		/// </summary>
 		private void comboBoxParadigm_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			string rootWithDB = txtWord.Text.Trim();
-			if(rootWithDB.Length<=0)
+			string root = txtWord.Text.Trim();
+			if(root.Length<=0)
 				return;
 			btnAdd.Visible = true;
 			DataSet ds = new ParadigmsInfoSchema();
@@ -809,15 +809,15 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				dr[0]=dv[i][0].ToString();
 				// A root with a hyphen after its first character is treated as a compound. A
 				// hyphen at index 0 does not count.
-				if(rootWithDB.IndexOf("-")>0&&rootWithDB.IndexOf("-")!=rootWithDB.Length)
+				if(root.IndexOf("-")>0&&root.IndexOf("-")!=root.Length)
 				{
 					// Only paradigm rows whose column 1 holds "-" inflect the halves separately.
 					// Example: "ab-cd" gives GenerateWord("ab") + "-" + GenerateWord("cd").
 					if(dv[i][1].ToString().IndexOf("-")>0)
 					{
-						string root1=rootWithDB.Substring(0,rootWithDB.IndexOf("-"));
+						string root1=root.Substring(0,root.IndexOf("-"));
 						root1=this.GenerateWord(root1,dv[i][3].ToString(),dv[i][4].ToString(),dv[i][5].ToString());
-						string root2=rootWithDB.Substring(rootWithDB.IndexOf("-")+1);
+						string root2=root.Substring(root.IndexOf("-")+1);
 						// If column 1 also holds "!" past its first character, only the first half
 						// is inflected and the second is kept as typed.
 						if(dv[i][1].ToString().IndexOf("!")<=0)
@@ -828,12 +828,12 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					}
 					else
 					{
-						dr[1]=this.GenerateWord(rootWithDB,dv[i][3].ToString(),dv[i][4].ToString(),dv[i][5].ToString());
+						dr[1]=this.GenerateWord(root,dv[i][3].ToString(),dv[i][4].ToString(),dv[i][5].ToString());
 					}
 				}
 				else
 				{
-					dr[1]=this.GenerateWord(rootWithDB,dv[i][3].ToString(),dv[i][4].ToString(),dv[i][5].ToString());
+					dr[1]=this.GenerateWord(root,dv[i][3].ToString(),dv[i][4].ToString(),dv[i][5].ToString());
 				}
 				dr[2]=dv[i][2].ToString();
 				dr[3]=dv[i][3].ToString();
@@ -863,9 +863,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		/// </summary>
 		private string GenerateWord(string root, string inflectionalSuffix, string subtract, string addChars)
 		{
-			string out1 = root;
+			string word = root;
 			if(int.Parse(subtract)>0&&root.Length>=int.Parse(subtract))
-				out1 = root.Substring(0,root.Length-int.Parse(subtract));
+				word = root.Substring(0,root.Length-int.Parse(subtract));
 
 			int i;
 			// "!n" inserts the suffix's first character n places before the end and appends the
@@ -875,34 +875,34 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			if(addChars.IndexOf("!")>=0)
 			{
 				i = int.Parse(addChars.Substring(1));
-				i = out1.Length-i;
+				i = word.Length-i;
 				if(i>=0)
 				{
-					out1 = out1.Insert(i,inflectionalSuffix.Substring(0,1));
-					out1 = out1 + inflectionalSuffix.Substring(1);
+					word = word.Insert(i,inflectionalSuffix.Substring(0,1));
+					word = word + inflectionalSuffix.Substring(1);
 				}
 			}
 			else if(addChars.IndexOf("#")>=0)
 			{
 				string lastChar = addChars.Substring(1,1);
-				if(out1.IndexOf(lastChar)>=0)
+				if(word.IndexOf(lastChar)>=0)
 				{
-					i=out1.LastIndexOf(lastChar);
-					out1 = out1.Remove(i,lastChar.Length);
-					out1 = out1 + inflectionalSuffix;
+					i=word.LastIndexOf(lastChar);
+					word = word.Remove(i,lastChar.Length);
+					word = word + inflectionalSuffix;
 					if(addChars.IndexOf("~")>=0)
-						out1 = lastChar + out1;
+						word = lastChar + word;
 				}
 				else
 				{
-					out1 = out1 + inflectionalSuffix;
+					word = word + inflectionalSuffix;
 				}
 			}
 			else if(addChars == "0" && inflectionalSuffix != "-")
 			{
-				out1 = out1 + inflectionalSuffix;
+				word = word + inflectionalSuffix;
 			}
-			return out1;
+			return word;
 		}
 		
 		/// <summary>
@@ -919,9 +919,9 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			switch (wc.Trim())
 			{
 				case "WC10"://noun
-				case "WC31"://pPnoun
-				case "WC51"://pN1noun
-				case "WC61"://pN2noun
+				case "WC31"://adjective
+				case "WC51"://adverb
+				case "WC61"://postposition
 					comboBoxParadigm.SelectedItem = dv[pos]["ParadigmID"].ToString();
 					comboBoxGender.SelectedItem = dv[pos]["Gender"].ToString();
 					break;
