@@ -830,18 +830,18 @@ namespace PunjabiGrammarChecker.FontConverter
 
 			DataView dv; 
 
-			DataView dv1 = Conversion.dsFontData.Tables[0].DefaultView;
+			DataView dvFontData = Conversion.dsFontData.Tables[0].DefaultView;
 			// Single quotes are doubled so a font name containing an apostrophe stays a valid
 			// filter literal.
-			dv1.RowFilter = "FontName = '" + fontName.Replace("'", "''") + "'" ;
+			dvFontData.RowFilter = "FontName = '" + fontName.Replace("'", "''") + "'" ;
 
-			if(dv1.Count > 0)
+			if(dvFontData.Count > 0)
 			{
-				int t = dv1.Count;
+				int t = dvFontData.Count;
 				// Deleted rows drop out of the filtered view, so index 0 is always the next
 				// remaining match; the count is taken first because it shrinks with each delete.
 				for(int i = 0;i < t;i ++)
-					dv1.Delete(0);
+					dvFontData.Delete(0);
 			}
 
 			// Commits the deletions so the old rows for this font are gone before the new ones are
@@ -856,7 +856,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			// the pairing.
 			for(int i=0;i<dv.Count;i++)
 			{
-				DataRowView dr = dv1.AddNew();
+				DataRowView dr = dvFontData.AddNew();
 				dr.BeginEdit();
 				dr["ID"]=dv[i]["ID"];
 				dr["InFont"]=dataGridSpecialFont[i,0].ToString();
@@ -871,7 +871,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			dv.Sort ="ID";
 			for(int i=0;i<dv.Count;i++)
 			{
-				DataRowView dr = dv1.AddNew();
+				DataRowView dr = dvFontData.AddNew();
 				dr.BeginEdit();
 
 				dr["ID"]=dv[i]["ID"];
@@ -887,7 +887,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			dv.Sort ="ID";
 			for(int i=0;i<dv.Count;i++)
 			{
-				DataRowView dr = dv1.AddNew();
+				DataRowView dr = dvFontData.AddNew();
 				dr.BeginEdit();
 				dr["ID"]=dv[i]["ID"];
 				dr["InFont"]=dataGridMatrasFont[i,0].ToString();
@@ -900,7 +900,7 @@ namespace PunjabiGrammarChecker.FontConverter
 			Conversion.dsFontData.AcceptChanges();
 			// The filter sits on the table's shared DefaultView, which LoadFonts also reads. It
 			// must be cleared, or the font list would show only this font.
-			dv1.RowFilter = "";
+			dvFontData.RowFilter = "";
  			// A relative path, so it resolves against the process working directory.
  			Conversion.dsFontData.WriteXml("../../FontConverter/data/FontData.xml");
 

@@ -299,7 +299,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// 
 			this.menuItemHelpAbout.Index = 0;
 			this.menuItemHelpAbout.Text = "&About";
-			this.menuItemHelpAbout.Click += new System.EventHandler(this.menuItemHelpAbout_Click_1);
+			this.menuItemHelpAbout.Click += new System.EventHandler(this.menuItemHelpAbout_Click);
 			// 
 			// menuItemHelpAboutUs
 			// 

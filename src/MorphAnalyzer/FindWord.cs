@@ -229,19 +229,19 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				lblSearching.Refresh();
 				lblSearching.Visible = true ;
 				rtbResults.Refresh();
-				DataSet templateInput = new TempWordFormSchema ();
+				DataSet dsTempWordForm = new TempWordFormSchema ();
 				// ReadXml loads the table layout and any stored rows, and Clear then empties the
 				// rows, so the table holds only this search's word forms.
-				templateInput.ReadXml("../../data/TempWordForm.xml");
-				templateInput.Clear();
-				DataView dvw = new DataView (templateInput.Tables[0]);
-				morph.GetWordForms(input,inputclass,dvw,false);
+				dsTempWordForm.ReadXml("../../data/TempWordForm.xml");
+				dsTempWordForm.Clear();
+				DataView dvTempWordForm = new DataView (dsTempWordForm.Tables[0]);
+				morph.GetWordForms(input,inputclass,dvTempWordForm,false);
 				// Rows are accepted before writing so the file holds them as plain data. The path
 				// is relative to the working directory, so the program must run from two levels
 				// below the folder that holds data.
-				templateInput.AcceptChanges();
-				templateInput.WriteXml("../../data/TempWordForm.xml");
-				morph.ShowWordForms(dvw,rtbResults, lblResultsCount, true);
+				dsTempWordForm.AcceptChanges();
+				dsTempWordForm.WriteXml("../../data/TempWordForm.xml");
+				morph.ShowWordForms(dvTempWordForm,rtbResults, lblResultsCount, true);
 				btnDisplay.Enabled = true ;
 				lblSearching.Text = "Search Complete!";
 				lblResultsCount.Visible = true ;
@@ -353,7 +353,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			gw.Show();
 		}
 
-		private void menuItemHelpAbout_Click_1(object sender, System.EventArgs e)
+		private void menuItemHelpAbout_Click(object sender, System.EventArgs e)
 		{
 			HelpAbout help = new HelpAbout();
 			help.ShowDialog();

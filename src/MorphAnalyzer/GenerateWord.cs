@@ -222,7 +222,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						lblTense.Visible = true;
 						comboBoxTense.Visible = true;
 						comboBoxTense.SelectedIndex = 0;
-						if(wordClassCode != "WC46") //not Imperative Verb
+						if(wordClassCode != "WC46") //not Auxiliary Verb
 						{						
 							//Phase
 							lblPhase.Visible = true;
@@ -251,13 +251,13 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 				case "WC91":
 					lblWordType.Visible = true;
 					comboBoxWordType.Visible = true;
-					DataSet myDsL = new DataWordTypeSchema();
+					DataSet dsWordTypes = new DataWordTypeSchema();
 					// The word types come from a per-class file. For example, WC70 reads
 					// "../../data/WC70Data.xml", relative to the working directory.
-					myDsL.ReadXml("../../data/" + wordClassCode + "Data.xml");
+					dsWordTypes.ReadXml("../../data/" + wordClassCode + "Data.xml");
 					comboBoxWordType.Items.Clear();
 	
-					foreach (System.Data.DataRow row in myDsL.Tables[0].Rows)
+					foreach (System.Data.DataRow row in dsWordTypes.Tables[0].Rows)
 					{
 						// Column 1 holds the type name. Repeats are skipped, so each type is
 						// listed once.
@@ -411,7 +411,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 							parameters[2,1] = comboBoxPerson.SelectedItem.ToString().Trim();
 							parameters[3,0] = "tense";
 							parameters[3,1] = comboBoxTense.SelectedItem.ToString().Trim();
-							if(wordClassCode != "WC46") //not Imperative Verb
+							if(wordClassCode != "WC46") //not Auxiliary Verb
 							{						
 								parameters[4,0] = "phase";
 								parameters[4,1] = comboBoxPhase.SelectedItem.ToString().Trim();
@@ -432,7 +432,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 						parameters[3,0] = "case";
 						parameters[3,1] = comboBoxCase.SelectedItem.ToString().Trim();
 						break;
-					case "WC33": //Particle
+					case "WC33": //Cardinal
 						parameters[0,0] = "number";
 						parameters[0,1] = comboBoxNumber.SelectedItem.ToString().Trim();
 						parameters[1,0] = "case";
@@ -551,8 +551,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			// Dispose(false) leaves the window on screen, so it is hidden first.
 			Hide();
 			Dispose(false);
-			WordForms _wordForms = new WordForms();
-			_wordForms.Show();
+			WordForms wordForms = new WordForms();
+			wordForms.Show();
 		}
 
 		private void menuItemViewFind_Click(object sender, System.EventArgs e)
@@ -563,7 +563,7 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 			findWord.Show();
 		}
 
-		private void menuItemHelpAbout_Click_1(object sender, System.EventArgs e)
+		private void menuItemHelpAbout_Click(object sender, System.EventArgs e)
 		{
 			HelpAbout helpAbout = new HelpAbout();
 			helpAbout.ShowDialog();

@@ -88,8 +88,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 		private void btnContinue_Click(object sender, System.EventArgs e)
 		{
 			this.Hide();
-			MorphAnalyzer f1 = new MorphAnalyzer ();
-			f1.Show ();
+			MorphAnalyzer mainScreen = new MorphAnalyzer ();
+			mainScreen.Show ();
 		}
 	}
 }
