@@ -1017,17 +1017,17 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 					// adding word class always
 					drv["WordClass"] = wordClass;
 
-					string root1;
+					string rowRoot;
 					// With SortName "root", the data table holds the word in column 0 and its root
 					// in column 1. Otherwise column 0 serves as both.
 					if (SortName == "root")
-						root1 = dvD[i][1].ToString().Trim();
+						rowRoot = dvD[i][1].ToString().Trim();
 					else
-						root1 = dvD[i][0].ToString().Trim();
-					string word1 = dvD[i][0].ToString().Trim();
+						rowRoot = dvD[i][0].ToString().Trim();
+					string rowWord = dvD[i][0].ToString().Trim();
 					
-					drv["Root"] = root1;
-					drv["Word"] = word1;
+					drv["Root"] = rowRoot;
+					drv["Word"] = rowWord;
 
 					if (masterRoot)
 						dvW.RowFilter = "root = '" + dvD[i][1].ToString().Trim() + "'";
@@ -1083,8 +1083,8 @@ namespace PunjabiGrammarChecker.MorphAnalyzer
 								// adding word class always
 								drv["WordClass"] = wordClass;
 
-								drv["Root"] = root1;
-								drv["Word"] = word1;
+								drv["Root"] = rowRoot;
+								drv["Word"] = rowWord;
 							}
 						}
 						
